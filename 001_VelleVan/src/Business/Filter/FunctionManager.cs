@@ -14,23 +14,23 @@ namespace VelleVan.Business.Filter
             // With no valve category requested, the actuator kind decides which valve categories
             // qualify. Change-over also admits category 8, and the listed control kinds admit
             // linear valves.
-            if (filter.valveType == ArticleCategory.NA)
+            if (filter.valveType == ArticleCategory.SelectAll)
             {
                 switch (filter.actuatorType)
                 {
                     case ActuatorType.ElChangeOver:
-                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.ZoneValve || a.CategoryId == 8);
+                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == 8);
                         break;
 
                     case ActuatorType.El3p:
                     case ActuatorType.ElProp:
                     case ActuatorType.NoActuator:
                     case ActuatorType.ElPropSpringReturn:
-                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.ZoneValve || a.CategoryId == (int)ArticleCategory.LinearValve);
+                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == (int)ArticleCategory.LinearValve);
                         break;
 
                     default:
-                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.ZoneValve);
+                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryValve);
                         break;
                 }
             }
@@ -40,7 +40,7 @@ namespace VelleVan.Business.Filter
                 // is requested.
                 if (filter.actuatorType == ActuatorType.NoActuator)
                 {
-                    query = query.Where(a => a.CategoryId == (int)ArticleCategory.LinearValve || a.CategoryId == (int)ArticleCategory.ZoneValve);
+                    query = query.Where(a => a.CategoryId == (int)ArticleCategory.LinearValve || a.CategoryId == (int)ArticleCategory.RotaryValve);
                 }
                 else
                 {
@@ -62,7 +62,7 @@ namespace VelleVan.Business.Filter
                 // mixing limit, while linear valves compare the undivided value against the
                 // cavitation limit. && binds tighter than ||, so each category's pressure test
                 // stays paired with its own category check.
-                query = query.Where(a => a.Mixing && ((a.CategoryId == (int)ArticleCategory.ZoneValve || a.CategoryId == 8) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureMixing || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
+                query = query.Where(a => a.Mixing && ((a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == 8) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureMixing || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
             }
 
             if (filter.functionType.Other)
@@ -73,7 +73,7 @@ namespace VelleVan.Business.Filter
             if (filter.functionType.Diverting)
             {
                 // Same pairing as for mixing, but zone-type articles use the diverting limit.
-                query = query.Where(a => a.Diverting && ((a.CategoryId == (int)ArticleCategory.ZoneValve || a.CategoryId == 8) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureDiverting || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
+                query = query.Where(a => a.Diverting && ((a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == 8) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureDiverting || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
             }
 
             // The capacity band is chosen after the function and pressure checks but before size,
@@ -193,9 +193,9 @@ namespace VelleVan.Business.Filter
         {
             var query = articles.AsQueryable();
 
-            if (article.CategoryId == (int)ArticleCategory.ZoneValve)
+            if (article.CategoryId == (int)ArticleCategory.RotaryValve)
             {
-                query = query.Where(a => a.CategoryId == (int)ArticleCategory.ZoneActuator || a.CategoryId == 3);
+                query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryActuator || a.CategoryId == 3);
                 // The actuator must provide at least the valve's torque and twist angle.
                 query = query.Where(a => a.Torque >= article.Torque && a.AngleOfTwist >= article.AngleOfTwist);
 

@@ -6,7 +6,7 @@ namespace VelleVan.UI.Windows
 {
     public class BaseControl : UserControl
     {
-        public Filter.Function filter;
+        public Business.Filter.Function filter;
         public ArticleList Articles = new ArticleList();
 
         public TextDictionary CurrentLanguage { get; set; }
