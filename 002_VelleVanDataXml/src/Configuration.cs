@@ -13,7 +13,7 @@ namespace VelleVan.Data.Xml
                 // The separator is added only when missing, so the path never gets a doubled
                 // backslash before the folder name.
                 if (!resultPath.EndsWith(@"\")) resultPath += @"\";
-                resultPath += @"TordeNor\";
+                resultPath += @"BELVOZA Selection\";
 
                 return resultPath;
             }
