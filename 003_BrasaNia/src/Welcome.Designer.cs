@@ -221,7 +221,7 @@ partial class Welcome
             resources.ApplyResources(this.lblListName, "lblListName");
             this.lblListName.BackColor = System.Drawing.Color.Transparent;
             this.lblListName.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblListName.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.lblListName.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblListName.Name = "lblListName";
             this.lblListName.TextId = 0;
             this.lblListName.ToolTipTextId = 0;
@@ -234,7 +234,7 @@ partial class Welcome
             resources.ApplyResources(this.lblNumberOfArticles, "lblNumberOfArticles");
             this.lblNumberOfArticles.BackColor = System.Drawing.Color.Transparent;
             this.lblNumberOfArticles.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblNumberOfArticles.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.lblNumberOfArticles.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblNumberOfArticles.Name = "lblNumberOfArticles";
             this.lblNumberOfArticles.TextId = 0;
             this.lblNumberOfArticles.ToolTipTextId = 0;
@@ -247,7 +247,7 @@ partial class Welcome
             resources.ApplyResources(this.lblLastAddedArticle, "lblLastAddedArticle");
             this.lblLastAddedArticle.BackColor = System.Drawing.Color.Transparent;
             this.lblLastAddedArticle.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.lblLastAddedArticle.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.lblLastAddedArticle.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblLastAddedArticle.Name = "lblLastAddedArticle";
             this.lblLastAddedArticle.TextId = 0;
             this.lblLastAddedArticle.ToolTipTextId = 0;

@@ -267,7 +267,10 @@ namespace BrasaNia
 
         private void languagePictureBox4_Click(object sender, EventArgs e)
         {
-            this.ConfirmShoppingList();
+            if (!this.ConfirmShoppingList())
+            {
+                return;
+            }
             OpenFileDialog openFileDialog = new OpenFileDialog();
             openFileDialog.Title = this.CurrentLanguage.GetText(31);
             

@@ -270,7 +270,7 @@ namespace BrasaNia.Controls
             this.cbFilterActuatorAuxSwitch.Size = new System.Drawing.Size(72, 23);
             this.cbFilterActuatorAuxSwitch.TabIndex = 216;
             this.cbFilterActuatorAuxSwitch.ToolTipTextId = 0;
-            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.None;
+            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.YesNo;
             this.cbFilterActuatorAuxSwitch.SelectionChangeCommitted += new System.EventHandler(this.cbFilterActuator_SelectionChangeCommitted);
             // 
             // cbFilterActuatorVoltage
@@ -291,7 +291,7 @@ namespace BrasaNia.Controls
             // label32
             // 
             this.label32.BackColor = System.Drawing.Color.White;
-            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label32.Font = new System.Drawing.Font("Arial", 9F);
             this.label32.Location = new System.Drawing.Point(213, 18);
             this.label32.Name = "label32";
@@ -305,7 +305,7 @@ namespace BrasaNia.Controls
             // label30
             // 
             this.label30.BackColor = System.Drawing.Color.White;
-            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label30.Font = new System.Drawing.Font("Arial", 9F);
             this.label30.Location = new System.Drawing.Point(67, 18);
             this.label30.Name = "label30";
@@ -319,7 +319,7 @@ namespace BrasaNia.Controls
             // label31
             // 
             this.label31.BackColor = System.Drawing.Color.White;
-            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label31.Font = new System.Drawing.Font("Arial", 9F);
             this.label31.Location = new System.Drawing.Point(156, 18);
             this.label31.Name = "label31";
@@ -348,7 +348,7 @@ namespace BrasaNia.Controls
             // label15
             // 
             this.label15.BackColor = System.Drawing.Color.White;
-            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label15.Font = new System.Drawing.Font("Arial", 9F);
             this.label15.Location = new System.Drawing.Point(9, 18);
             this.label15.Name = "label15";
@@ -392,7 +392,7 @@ namespace BrasaNia.Controls
             // label33
             // 
             this.label33.BackColor = System.Drawing.Color.White;
-            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label33.Font = new System.Drawing.Font("Arial", 9F);
             this.label33.Location = new System.Drawing.Point(291, 18);
             this.label33.Name = "label33";
@@ -503,7 +503,7 @@ namespace BrasaNia.Controls
             // colAuxSwitch
             // 
             this.colAuxSwitch.DataPropertyName = "HasAuxSwitch";
-            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.colAuxSwitch.HeaderText = "Aux switch";
             this.colAuxSwitch.Name = "colAuxSwitch";
             this.colAuxSwitch.ReadOnly = true;
@@ -585,7 +585,7 @@ namespace BrasaNia.Controls
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "DN";
+            this.Column2.DataPropertyName = "Dn";
             dataGridViewCellStyle7.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle7;
             this.Column2.HeaderText = "DN";
@@ -608,7 +608,7 @@ namespace BrasaNia.Controls
             // MixedConnections
             // 
             this.MixedConnections.DataPropertyName = "MixedConnections";
-            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.MixedConnections.HeaderText = "M";
             this.MixedConnections.Name = "MixedConnections";
             this.MixedConnections.ReadOnly = true;
@@ -701,7 +701,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label26.Font = new System.Drawing.Font("Arial", 9F);
             this.label26.Location = new System.Drawing.Point(143, 18);
             this.label26.Name = "label26";
@@ -715,7 +715,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label16.Font = new System.Drawing.Font("Arial", 9F);
             this.label16.Location = new System.Drawing.Point(338, 18);
             this.label16.Name = "label16";
@@ -727,7 +727,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label24.Font = new System.Drawing.Font("Arial", 9F);
             this.label24.Location = new System.Drawing.Point(12, 18);
             this.label24.Name = "label24";
@@ -773,7 +773,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label29.Font = new System.Drawing.Font("Arial", 9F);
             this.label29.Location = new System.Drawing.Point(338, 32);
             this.label29.Name = "label29";
@@ -801,7 +801,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label27.Font = new System.Drawing.Font("Arial", 9F);
             this.label27.Location = new System.Drawing.Point(230, 18);
             this.label27.Name = "label27";
@@ -830,7 +830,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label25.Font = new System.Drawing.Font("Arial", 9F);
             this.label25.Location = new System.Drawing.Point(78, 18);
             this.label25.Name = "label25";
@@ -872,7 +872,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(647, 137);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -884,7 +884,7 @@ namespace BrasaNia.Controls
             // languageLabel5
             // 
             this.languageLabel5.BackColor = System.Drawing.Color.Transparent;
-            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel5.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel5.Location = new System.Drawing.Point(411, 32);
             this.languageLabel5.Name = "languageLabel5";
@@ -898,7 +898,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label2.Font = new System.Drawing.Font("Arial", 9F);
             this.label2.Location = new System.Drawing.Point(411, 58);
             this.label2.Name = "label2";
@@ -911,7 +911,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label12.Font = new System.Drawing.Font("Arial", 9F);
             this.label12.Location = new System.Drawing.Point(411, 85);
             this.label12.Name = "label12";
@@ -924,7 +924,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(587, 113);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(55, 13);
@@ -935,7 +935,7 @@ namespace BrasaNia.Controls
             // 
             // label18
             // 
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label18.Font = new System.Drawing.Font("Arial", 9F);
             this.label18.Location = new System.Drawing.Point(411, 138);
             this.label18.Name = "label18";
@@ -948,7 +948,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label13.Font = new System.Drawing.Font("Arial", 9F);
             this.label13.Location = new System.Drawing.Point(411, 110);
             this.label13.Name = "label13";
@@ -989,7 +989,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -1018,7 +1018,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.cbFlowUnit);
             this.belvozaPanel1.Controls.Add(this.languageLabel9);
             this.belvozaPanel1.Controls.Add(this.languageLabel10);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(109, 3);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(864, 223);
@@ -1028,7 +1028,7 @@ namespace BrasaNia.Controls
             // languageLabel9
             // 
             this.languageLabel9.AutoSize = true;
-            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel9.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel9.Location = new System.Drawing.Point(588, 87);
             this.languageLabel9.Name = "languageLabel9";
@@ -1042,7 +1042,7 @@ namespace BrasaNia.Controls
             // languageLabel10
             // 
             this.languageLabel10.AutoSize = true;
-            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel10.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel10.Location = new System.Drawing.Point(592, 58);
             this.languageLabel10.Name = "languageLabel10";
@@ -1111,7 +1111,7 @@ namespace BrasaNia.Controls
             // languageLabel4
             // 
             this.languageLabel4.AutoSize = true;
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel4.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel4.Location = new System.Drawing.Point(7, 35);
             this.languageLabel4.Name = "languageLabel4";
@@ -1124,7 +1124,7 @@ namespace BrasaNia.Controls
             // languageLabel3
             // 
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel3.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(7, 8);
             this.languageLabel3.Name = "languageLabel3";
@@ -1137,7 +1137,7 @@ namespace BrasaNia.Controls
             // languageLabel7
             // 
             this.languageLabel7.AutoSize = true;
-            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel7.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel7.Location = new System.Drawing.Point(152, 36);
             this.languageLabel7.Name = "languageLabel7";
@@ -1150,7 +1150,7 @@ namespace BrasaNia.Controls
             // btnDpCancel
             // 
             this.btnDpCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCancel.BackgroundImage")));
-            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpCancel.Location = new System.Drawing.Point(110, 69);
             this.btnDpCancel.Name = "btnDpCancel";
@@ -1165,7 +1165,7 @@ namespace BrasaNia.Controls
             // btnDpOK
             // 
             this.btnDpOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpOK.BackgroundImage")));
-            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpOK.Location = new System.Drawing.Point(41, 69);
             this.btnDpOK.Name = "btnDpOK";
@@ -1180,7 +1180,7 @@ namespace BrasaNia.Controls
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label11.Font = new System.Drawing.Font("Arial", 9F);
             this.label11.Location = new System.Drawing.Point(152, 8);
             this.label11.Name = "label11";
@@ -1228,7 +1228,7 @@ namespace BrasaNia.Controls
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label3.Font = new System.Drawing.Font("Arial", 9F);
             this.label3.Location = new System.Drawing.Point(286, 2);
             this.label3.Name = "label3";
@@ -1251,7 +1251,7 @@ namespace BrasaNia.Controls
             // languageLabel6
             // 
             this.languageLabel6.AutoSize = true;
-            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel6.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel6.Location = new System.Drawing.Point(223, 1);
             this.languageLabel6.Name = "languageLabel6";
@@ -1274,7 +1274,7 @@ namespace BrasaNia.Controls
             // languageLabel2
             // 
             this.languageLabel2.AutoSize = true;
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel2.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel2.Location = new System.Drawing.Point(225, 170);
             this.languageLabel2.Name = "languageLabel2";
@@ -1288,7 +1288,7 @@ namespace BrasaNia.Controls
             // languageLabel1
             // 
             this.languageLabel1.AutoSize = true;
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel1.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel1.Location = new System.Drawing.Point(169, 51);
             this.languageLabel1.Name = "languageLabel1";
@@ -1324,7 +1324,7 @@ namespace BrasaNia.Controls
             // btnDpCalculate
             // 
             this.btnDpCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCalculate.BackgroundImage")));
-            this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpCalculate.Image = Images.calculator;
             this.btnDpCalculate.Location = new System.Drawing.Point(503, 133);
@@ -1344,7 +1344,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1398,7 +1398,7 @@ namespace BrasaNia.Controls
             // btnTypeElectric
             // 
             this.btnTypeElectric.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeElectric.BackgroundImage")));
-            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeElectric.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeElectric.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeElectric.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1421,7 +1421,7 @@ namespace BrasaNia.Controls
             // btnTypeThermostatic
             // 
             this.btnTypeThermostatic.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeThermostatic.BackgroundImage")));
-            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.None;
+            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeThermostatic.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeThermostatic.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeThermostatic.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));

@@ -54,7 +54,7 @@ namespace BrasaNia.Controls
         {
             QualityValue qualityValue = new QualityValue();
             qualityValue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)cbDpUnit.SelectedIndex);
-            qualityValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3perH);
+            qualityValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             if (!double.IsInfinity(qualityValue.Kv) && !double.IsNaN(qualityValue.Kv))
             {
                 tbQualityValue.Text = qualityValue.Kv.ToString();
@@ -86,7 +86,7 @@ namespace BrasaNia.Controls
                 tbFlow.Text = flow.Q.ToString();
                 // Sets m³/h because the result is written in that unit. This must come before
                 // CalculateQualityValue, which reads tbFlow with the selected unit.
-                cbFlowUnit.SelectedIndex = (int)FlowUnit.m3perH;
+                cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
                 CalculateQualityValue();
             }
             else
@@ -111,7 +111,7 @@ namespace BrasaNia.Controls
         /// </summary>
         private void AddCalculatedFlowToArticle()
         {
-            double c = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3perH);
+            double c = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(c);
         }
 
@@ -132,7 +132,7 @@ namespace BrasaNia.Controls
             {
                 filter.TempReturn = Converters.StringToInt(tbTempReturn.Text);
                 filter.TempRange = Converters.StringToInt(tbTempFlow.Text);
-                filter.actuatorType = ActuatorType.ElectroThermalActuator; // Thermostatic
+                filter.actuatorType = ActuatorType.ThermUFH; // Thermostatic
                 filter.IntegratedPump = false;
                 filter.ValveDPmax = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)cbDpUnit.SelectedIndex);
 
@@ -147,7 +147,7 @@ namespace BrasaNia.Controls
             {
                 if (vt == ValveType.Electric)
                 {
-                    filter.actuatorType = ActuatorType.CoolValve; // Electric
+                    filter.actuatorType = ActuatorType.RegulatingElectic; // Electric
                     FunctionManager functionManager = new FunctionManager();
 
                     dgvValves.AutoGenerateColumns = false;
@@ -460,7 +460,7 @@ namespace BrasaNia.Controls
 
         private void cbDpUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            FilterProducts();
+            CalculateQualityValue();
         }
 
         private void btnDpCalculate_Click(object sender, EventArgs e)

@@ -323,7 +323,7 @@ namespace BrasaNia.Controls
 			this.belvozaPanel5.Controls.Add(this.cbFilterActuatorRunningTime);
 			this.belvozaPanel5.Controls.Add(this.label33);
 			this.belvozaPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Large;
+			this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
 			this.belvozaPanel5.Location = new System.Drawing.Point(538, 3);
 			this.belvozaPanel5.Margin = new System.Windows.Forms.Padding(7, 3, 3, 3);
 			this.belvozaPanel5.Name = "belvozaPanel5";
@@ -365,7 +365,7 @@ namespace BrasaNia.Controls
 			// label32
 			// 
 			this.label32.BackColor = System.Drawing.Color.White;
-			this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label32.Font = new System.Drawing.Font("Arial", 9F);
 			this.label32.Location = new System.Drawing.Point(217, 17);
 			this.label32.Name = "label32";
@@ -379,7 +379,7 @@ namespace BrasaNia.Controls
 			// label30
 			// 
 			this.label30.BackColor = System.Drawing.Color.White;
-			this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label30.Font = new System.Drawing.Font("Arial", 9F);
 			this.label30.Location = new System.Drawing.Point(70, 17);
 			this.label30.Name = "label30";
@@ -393,7 +393,7 @@ namespace BrasaNia.Controls
 			// label31
 			// 
 			this.label31.BackColor = System.Drawing.Color.White;
-			this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label31.Font = new System.Drawing.Font("Arial", 9F);
 			this.label31.Location = new System.Drawing.Point(158, 17);
 			this.label31.Name = "label31";
@@ -422,7 +422,7 @@ namespace BrasaNia.Controls
 			// label15
 			// 
 			this.label15.BackColor = System.Drawing.Color.White;
-			this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label15.Font = new System.Drawing.Font("Arial", 9F);
 			this.label15.Location = new System.Drawing.Point(9, 17);
 			this.label15.Name = "label15";
@@ -466,7 +466,7 @@ namespace BrasaNia.Controls
 			// label33
 			// 
 			this.label33.BackColor = System.Drawing.Color.White;
-			this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label33.Font = new System.Drawing.Font("Arial", 9F);
 			this.label33.Location = new System.Drawing.Point(293, 17);
 			this.label33.Name = "label33";
@@ -492,7 +492,7 @@ namespace BrasaNia.Controls
 			this.belvozaPanel1.Controls.Add(this.label25);
 			this.belvozaPanel1.Controls.Add(this.cbFilterValveConnection);
 			this.belvozaPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Large;
+			this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
 			this.belvozaPanel1.Location = new System.Drawing.Point(3, 3);
 			this.belvozaPanel1.Name = "belvozaPanel1";
 			this.belvozaPanel1.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -502,7 +502,7 @@ namespace BrasaNia.Controls
 			// 
 			// label26
 			// 
-			this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label26.Font = new System.Drawing.Font("Arial", 9F);
 			this.label26.Location = new System.Drawing.Point(145, 19);
 			this.label26.Name = "label26";
@@ -516,7 +516,7 @@ namespace BrasaNia.Controls
 			// label16
 			// 
 			this.label16.AutoSize = true;
-			this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label16.Font = new System.Drawing.Font("Arial", 9F);
 			this.label16.Location = new System.Drawing.Point(372, 19);
 			this.label16.Name = "label16";
@@ -528,7 +528,7 @@ namespace BrasaNia.Controls
 			// 
 			// label24
 			// 
-			this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label24.Font = new System.Drawing.Font("Arial", 9F);
 			this.label24.Location = new System.Drawing.Point(10, 19);
 			this.label24.Name = "label24";
@@ -542,7 +542,7 @@ namespace BrasaNia.Controls
 			// label29
 			// 
 			this.label29.AutoSize = true;
-			this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label29.Font = new System.Drawing.Font("Arial", 9F);
 			this.label29.Location = new System.Drawing.Point(372, 32);
 			this.label29.Name = "label29";
@@ -554,7 +554,7 @@ namespace BrasaNia.Controls
 			// 
 			// label27
 			// 
-			this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label27.Font = new System.Drawing.Font("Arial", 9F);
 			this.label27.Location = new System.Drawing.Point(251, 19);
 			this.label27.Name = "label27";
@@ -567,7 +567,7 @@ namespace BrasaNia.Controls
 			// 
 			// label25
 			// 
-			this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.label25.Font = new System.Drawing.Font("Arial", 9F);
 			this.label25.Location = new System.Drawing.Point(86, 19);
 			this.label25.Name = "label25";
@@ -583,7 +583,7 @@ namespace BrasaNia.Controls
 			this.belvozaPanel3.BackColor = System.Drawing.Color.White;
 			this.belvozaPanel3.Controls.Add(this.dgvValves);
 			this.belvozaPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.belvozaPanel3.Location = new System.Drawing.Point(3, 88);
 			this.belvozaPanel3.Name = "belvozaPanel3";
 			this.belvozaPanel3.Size = new System.Drawing.Size(525, 223);
@@ -665,7 +665,7 @@ namespace BrasaNia.Controls
 			// 
 			// Column2
 			// 
-			this.Column2.DataPropertyName = "DN";
+			this.Column2.DataPropertyName = "Dn";
 			dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
 			this.Column2.DefaultCellStyle = dataGridViewCellStyle3;
 			this.Column2.HeaderText = "DN";
@@ -688,7 +688,7 @@ namespace BrasaNia.Controls
 			// MixedConnections
 			// 
 			this.MixedConnections.DataPropertyName = "MixedConnections";
-			this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+			this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
 			this.MixedConnections.HeaderText = "M";
 			this.MixedConnections.Name = "MixedConnections";
 			this.MixedConnections.ReadOnly = true;
@@ -777,7 +777,7 @@ namespace BrasaNia.Controls
 			this.belvozaPanel4.BackColor = System.Drawing.Color.White;
 			this.belvozaPanel4.Controls.Add(this.dgvActuators);
 			this.belvozaPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
-			this.belvozaPanel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.belvozaPanel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.belvozaPanel4.Location = new System.Drawing.Point(534, 88);
 			this.belvozaPanel4.Name = "belvozaPanel4";
 			this.belvozaPanel4.Size = new System.Drawing.Size(429, 223);
@@ -832,7 +832,7 @@ namespace BrasaNia.Controls
 			// lblForceUnitConverted
 			// 
 			this.lblForceUnitConverted.AutoSize = true;
-			this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.lblForceUnitConverted.Location = new System.Drawing.Point(671, 130);
 			this.lblForceUnitConverted.Name = "lblForceUnitConverted";
 			this.lblForceUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -844,7 +844,7 @@ namespace BrasaNia.Controls
 			// label2
 			// 
 			this.label2.AutoSize = true;
-			this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label2.Location = new System.Drawing.Point(434, 49);
 			this.label2.Name = "label2";
@@ -857,7 +857,7 @@ namespace BrasaNia.Controls
 			// label12
 			// 
 			this.label12.AutoSize = true;
-			this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label12.Location = new System.Drawing.Point(434, 76);
 			this.label12.Name = "label12";
@@ -870,7 +870,7 @@ namespace BrasaNia.Controls
 			// lblFlowUnitConverted
 			// 
 			this.lblFlowUnitConverted.AutoSize = true;
-			this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.lblFlowUnitConverted.Location = new System.Drawing.Point(614, 105);
 			this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
 			this.lblFlowUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -881,7 +881,7 @@ namespace BrasaNia.Controls
 			// 
 			// label18
 			// 
-			this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label18.Location = new System.Drawing.Point(434, 129);
 			this.label18.Name = "label18";
@@ -894,7 +894,7 @@ namespace BrasaNia.Controls
 			// label13
 			// 
 			this.label13.AutoSize = true;
-			this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label13.Location = new System.Drawing.Point(434, 101);
 			this.label13.Name = "label13";
@@ -935,7 +935,7 @@ namespace BrasaNia.Controls
 			// categoryImageColumn1
 			// 
 			this.categoryImageColumn1.DataPropertyName = "CategoryId";
-			this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+			this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
 			this.categoryImageColumn1.HeaderText = "T";
 			this.categoryImageColumn1.Name = "categoryImageColumn1";
 			this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -990,7 +990,7 @@ namespace BrasaNia.Controls
 			// languageLabel4
 			// 
 			this.languageLabel4.AutoSize = true;
-			this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.languageLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.languageLabel4.Location = new System.Drawing.Point(7, 35);
 			this.languageLabel4.Name = "languageLabel4";
@@ -1003,7 +1003,7 @@ namespace BrasaNia.Controls
 			// languageLabel3
 			// 
 			this.languageLabel3.AutoSize = true;
-			this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.languageLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.languageLabel3.Location = new System.Drawing.Point(7, 8);
 			this.languageLabel3.Name = "languageLabel3";
@@ -1016,7 +1016,7 @@ namespace BrasaNia.Controls
 			// languageLabel7
 			// 
 			this.languageLabel7.AutoSize = true;
-			this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.languageLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.languageLabel7.Location = new System.Drawing.Point(154, 36);
 			this.languageLabel7.Name = "languageLabel7";
@@ -1029,7 +1029,7 @@ namespace BrasaNia.Controls
 			// btnDpCancel
 			// 
 			this.btnDpCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCancel.BackgroundImage")));
-			this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.btnDpCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnDpCancel.Location = new System.Drawing.Point(110, 69);
 			this.btnDpCancel.Name = "btnDpCancel";
@@ -1044,7 +1044,7 @@ namespace BrasaNia.Controls
 			// btnDpOK
 			// 
 			this.btnDpOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpOK.BackgroundImage")));
-			this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.btnDpOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnDpOK.Location = new System.Drawing.Point(41, 69);
 			this.btnDpOK.Name = "btnDpOK";
@@ -1059,7 +1059,7 @@ namespace BrasaNia.Controls
 			// label11
 			// 
 			this.label11.AutoSize = true;
-			this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.label11.Location = new System.Drawing.Point(154, 8);
 			this.label11.Name = "label11";
@@ -1090,7 +1090,7 @@ namespace BrasaNia.Controls
 			// btnDpCalculate
 			// 
 			this.btnDpCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCalculate.BackgroundImage")));
-			this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.btnDpCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
 			this.btnDpCalculate.Image = Images.calculator;
 			this.btnDpCalculate.Location = new System.Drawing.Point(526, 125);
@@ -1122,7 +1122,7 @@ namespace BrasaNia.Controls
 			// languageLabel2
 			// 
 			this.languageLabel2.AutoSize = true;
-			this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.languageLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.languageLabel2.Location = new System.Drawing.Point(158, 186);
 			this.languageLabel2.Name = "languageLabel2";
@@ -1136,7 +1136,7 @@ namespace BrasaNia.Controls
 			// languageLabel1
 			// 
 			this.languageLabel1.AutoSize = true;
-			this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.languageLabel1.Location = new System.Drawing.Point(189, 3);
 			this.languageLabel1.Name = "languageLabel1";
@@ -1182,7 +1182,7 @@ namespace BrasaNia.Controls
 			// languageLabel5
 			// 
 			this.languageLabel5.BackColor = System.Drawing.Color.Transparent;
-			this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.languageLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.languageLabel5.Location = new System.Drawing.Point(327, 70);
 			this.languageLabel5.Name = "languageLabel5";
@@ -1199,7 +1199,7 @@ namespace BrasaNia.Controls
 			this.btnAddToList.AutoSize = true;
 			this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
 			this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-			this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
 			this.btnAddToList.Image = Images.notebook_add;
 			this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1236,7 +1236,7 @@ namespace BrasaNia.Controls
 			this.belvozaPanel2.Controls.Add(this.languageLabel6);
 			this.belvozaPanel2.Controls.Add(this.languageLabel9);
 			this.belvozaPanel2.Controls.Add(this.cbFlowUnit);
-			this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+			this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
 			this.belvozaPanel2.Location = new System.Drawing.Point(13, 0);
 			this.belvozaPanel2.Name = "belvozaPanel2";
 			this.belvozaPanel2.Size = new System.Drawing.Size(960, 223);
@@ -1246,7 +1246,7 @@ namespace BrasaNia.Controls
 			// languageLabel6
 			// 
 			this.languageLabel6.AutoSize = true;
-			this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.languageLabel6.Font = new System.Drawing.Font("Arial", 9F);
 			this.languageLabel6.Location = new System.Drawing.Point(610, 77);
 			this.languageLabel6.Name = "languageLabel6";
@@ -1260,7 +1260,7 @@ namespace BrasaNia.Controls
 			// languageLabel9
 			// 
 			this.languageLabel9.AutoSize = true;
-			this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+			this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
 			this.languageLabel9.Font = new System.Drawing.Font("Arial", 9F);
 			this.languageLabel9.Location = new System.Drawing.Point(615, 49);
 			this.languageLabel9.Name = "languageLabel9";
@@ -1328,7 +1328,7 @@ namespace BrasaNia.Controls
 			// colAuxSwitch
 			// 
 			this.colAuxSwitch.DataPropertyName = "HasAuxSwitch";
-			this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+			this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
 			this.colAuxSwitch.HeaderText = "Aux switch";
 			this.colAuxSwitch.Name = "colAuxSwitch";
 			this.colAuxSwitch.ReadOnly = true;

@@ -36,7 +36,7 @@ namespace BrasaNia.Controls
             // The items of cbDpUnit (kPa, bar, mbar) must stay in ForceUnit enum order, since
             // SelectedIndex is cast straight to ForceUnit.
             oQualityValue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)this.cbDpUnit.SelectedIndex);
-            oQualityValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)this.cbFlowUnit.SelectedIndex, FlowUnit.m3h);
+            oQualityValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)this.cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
 
             // An empty or zero pressure drop can leave Kv infinite or NaN. In that case the box
             // shows "-" and the filter gets 0 instead of a non-finite value.
@@ -70,11 +70,11 @@ namespace BrasaNia.Controls
 				Flow.density = 1;
 				Flow.P = Converters.StringToDouble(this.FlowOutput.Text);
 				Flow.t = Converters.StringToDouble(this.tbFlowTemp.Text);
-				tbFlow.Text = Flow.Q.ToString();
 				// The combo item order (l/s, m³/h, l/min) must match the FlowUnit enum, because
 				// indexes and enum values are cast to each other directly. Flow.Q is taken to be
 				// in m³/h, so the hidden unit combo is switched to match.
-				this.cbFlowUnit.SelectedIndex = (int)FlowUnit.m3h;
+				this.cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
+				tbFlow.Text = Flow.Q.ToString();
 			}
 			else
 			{
@@ -106,7 +106,7 @@ namespace BrasaNia.Controls
 		private void AddCalculatedFlowToArticle()
 		{
             // The articles always receive the flow in m³/h, whatever unit is shown.
-            double Flow = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)this.cbFlowUnit.SelectedIndex, FlowUnit.m3h);
+            double Flow = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)this.cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
 			this.Articles.UpdateFlow(Flow);
 		}
 
@@ -126,7 +126,7 @@ namespace BrasaNia.Controls
 
             // Single throws if the loaded function types hold no Id 1, or more than one.
             this.filter.functionType = FunctionTypes.Single(ft => ft.Id == 1);
-            this.filter.actuatorType = VelleVan.Business.ActuatorType.ManualControl;
+            this.filter.actuatorType = VelleVan.Business.ActuatorType.RegulatingElectic;
 
 			VelleVan.Business.Filter.FunctionManager FunctionsLogics = new VelleVan.Business.Filter.FunctionManager();
 

@@ -180,7 +180,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel5.Controls.Add(this.cbFilterActuatorControl);
             this.belvozaPanel5.Controls.Add(this.label33);
             this.belvozaPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel5.Location = new System.Drawing.Point(568, 3);
             this.belvozaPanel5.Name = "belvozaPanel5";
             this.belvozaPanel5.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -220,7 +220,7 @@ namespace BrasaNia.Controls
             // label32
             // 
             this.label32.BackColor = System.Drawing.Color.White;
-            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label32.Font = new System.Drawing.Font("Arial", 9F);
             this.label32.Location = new System.Drawing.Point(125, 19);
             this.label32.Name = "label32";
@@ -234,7 +234,7 @@ namespace BrasaNia.Controls
             // label31
             // 
             this.label31.BackColor = System.Drawing.Color.White;
-            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label31.Font = new System.Drawing.Font("Arial", 9F);
             this.label31.Location = new System.Drawing.Point(69, 19);
             this.label31.Name = "label31";
@@ -262,7 +262,7 @@ namespace BrasaNia.Controls
             // label15
             // 
             this.label15.BackColor = System.Drawing.Color.White;
-            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label15.Font = new System.Drawing.Font("Arial", 9F);
             this.label15.Location = new System.Drawing.Point(11, 19);
             this.label15.Name = "label15";
@@ -291,7 +291,7 @@ namespace BrasaNia.Controls
             // label33
             // 
             this.label33.BackColor = System.Drawing.Color.White;
-            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label33.Font = new System.Drawing.Font("Arial", 9F);
             this.label33.Location = new System.Drawing.Point(195, 19);
             this.label33.Name = "label33";
@@ -391,7 +391,7 @@ namespace BrasaNia.Controls
             // colAuxSwitch
             // 
             this.colAuxSwitch.DataPropertyName = "HasAuxSwitch";
-            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Other;
+            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.colAuxSwitch.HeaderText = "Aux switch";
             this.colAuxSwitch.Name = "colAuxSwitch";
             this.colAuxSwitch.ReadOnly = true;
@@ -498,7 +498,7 @@ namespace BrasaNia.Controls
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "DN";
+            this.Column2.DataPropertyName = "Dn";
             dataGridViewCellStyle6.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle6;
             this.Column2.HeaderText = "DN";
@@ -521,7 +521,7 @@ namespace BrasaNia.Controls
             // MixedConnections
             // 
             this.MixedConnections.DataPropertyName = "MixedConnections";
-            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Other;
+            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.MixedConnections.HeaderText = "M";
             this.MixedConnections.Name = "MixedConnections";
             this.MixedConnections.ReadOnly = true;
@@ -668,7 +668,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.label25);
             this.belvozaPanel2.Controls.Add(this.cbFilterValveConnection);
             this.belvozaPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel2.Location = new System.Drawing.Point(3, 3);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -693,7 +693,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel6
             // 
-            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel6.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel6.Location = new System.Drawing.Point(444, 17);
             this.languageLabel6.Name = "languageLabel6";
@@ -706,7 +706,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label26.Font = new System.Drawing.Font("Arial", 9F);
             this.label26.Location = new System.Drawing.Point(152, 16);
             this.label26.Name = "label26";
@@ -720,7 +720,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label16.Font = new System.Drawing.Font("Arial", 9F);
             this.label16.Location = new System.Drawing.Point(359, 19);
             this.label16.Name = "label16";
@@ -732,7 +732,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label24.Font = new System.Drawing.Font("Arial", 9F);
             this.label24.Location = new System.Drawing.Point(10, 19);
             this.label24.Name = "label24";
@@ -776,7 +776,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label29.Font = new System.Drawing.Font("Arial", 9F);
             this.label29.Location = new System.Drawing.Point(359, 31);
             this.label29.Name = "label29";
@@ -803,7 +803,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label27.Font = new System.Drawing.Font("Arial", 9F);
             this.label27.Location = new System.Drawing.Point(254, 17);
             this.label27.Name = "label27";
@@ -831,7 +831,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label25.Font = new System.Drawing.Font("Arial", 9F);
             this.label25.Location = new System.Drawing.Point(94, 19);
             this.label25.Name = "label25";
@@ -883,7 +883,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.cbFlowUnit);
             this.belvozaPanel1.Controls.Add(this.languageLabel8);
             this.belvozaPanel1.Controls.Add(this.languageLabel9);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(109, 0);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(864, 221);
@@ -892,7 +892,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel12
             // 
-            this.languageLabel12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel12.Location = new System.Drawing.Point(7, 144);
             this.languageLabel12.Name = "languageLabel12";
@@ -906,7 +906,7 @@ namespace BrasaNia.Controls
             // languageLabel2
             // 
             this.languageLabel2.AutoSize = true;
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel2.Location = new System.Drawing.Point(210, 187);
             this.languageLabel2.Name = "languageLabel2";
@@ -920,7 +920,7 @@ namespace BrasaNia.Controls
             // languageLabel13
             // 
             this.languageLabel13.AutoSize = true;
-            this.languageLabel13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel13.Location = new System.Drawing.Point(49, 127);
             this.languageLabel13.Name = "languageLabel13";
@@ -932,7 +932,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel11
             // 
-            this.languageLabel11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel11.Location = new System.Drawing.Point(13, 89);
             this.languageLabel11.Name = "languageLabel11";
@@ -946,7 +946,7 @@ namespace BrasaNia.Controls
             // languageLabel10
             // 
             this.languageLabel10.AutoSize = true;
-            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel10.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel10.Location = new System.Drawing.Point(49, 70);
             this.languageLabel10.Name = "languageLabel10";
@@ -959,7 +959,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(690, 115);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -995,7 +995,7 @@ namespace BrasaNia.Controls
             // languageLabel1
             // 
             this.languageLabel1.AutoSize = true;
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel1.Location = new System.Drawing.Point(127, 1);
             this.languageLabel1.Name = "languageLabel1";
@@ -1056,7 +1056,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(455, 88);
             this.label13.Name = "label13";
@@ -1068,7 +1068,7 @@ namespace BrasaNia.Controls
             // 
             // label18
             // 
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(455, 115);
             this.label18.Name = "label18";
@@ -1081,7 +1081,7 @@ namespace BrasaNia.Controls
             // btnDpCalculate
             // 
             this.btnDpCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCalculate.BackgroundImage")));
-            this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpCalculate.Image = global::BrasaNia.Images.calculator;
             this.btnDpCalculate.Location = new System.Drawing.Point(547, 110);
@@ -1139,7 +1139,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(455, 34);
             this.label2.Name = "label2";
@@ -1152,7 +1152,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(631, 89);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -1175,7 +1175,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.Location = new System.Drawing.Point(455, 61);
             this.label12.Name = "label12";
@@ -1207,7 +1207,7 @@ namespace BrasaNia.Controls
             // languageLabel8
             // 
             this.languageLabel8.AutoSize = true;
-            this.languageLabel8.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel8.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel8.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel8.Location = new System.Drawing.Point(632, 62);
             this.languageLabel8.Name = "languageLabel8";
@@ -1221,7 +1221,7 @@ namespace BrasaNia.Controls
             // languageLabel9
             // 
             this.languageLabel9.AutoSize = true;
-            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel9.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel9.Location = new System.Drawing.Point(633, 36);
             this.languageLabel9.Name = "languageLabel9";
@@ -1263,7 +1263,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Other;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -1328,7 +1328,7 @@ namespace BrasaNia.Controls
             // languageLabel4
             // 
             this.languageLabel4.AutoSize = true;
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel4.Location = new System.Drawing.Point(7, 35);
             this.languageLabel4.Name = "languageLabel4";
@@ -1341,7 +1341,7 @@ namespace BrasaNia.Controls
             // languageLabel3
             // 
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel3.Location = new System.Drawing.Point(7, 8);
             this.languageLabel3.Name = "languageLabel3";
@@ -1354,7 +1354,7 @@ namespace BrasaNia.Controls
             // languageLabel7
             // 
             this.languageLabel7.AutoSize = true;
-            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel7.Location = new System.Drawing.Point(154, 36);
             this.languageLabel7.Name = "languageLabel7";
@@ -1367,7 +1367,7 @@ namespace BrasaNia.Controls
             // btnDpCancel
             // 
             this.btnDpCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCancel.BackgroundImage")));
-            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpCancel.Location = new System.Drawing.Point(110, 69);
             this.btnDpCancel.Name = "btnDpCancel";
@@ -1382,7 +1382,7 @@ namespace BrasaNia.Controls
             // btnDpOK
             // 
             this.btnDpOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpOK.BackgroundImage")));
-            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpOK.Location = new System.Drawing.Point(41, 69);
             this.btnDpOK.Name = "btnDpOK";
@@ -1397,7 +1397,7 @@ namespace BrasaNia.Controls
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(154, 8);
             this.label11.Name = "label11";
@@ -1431,7 +1431,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = global::BrasaNia.Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1450,12 +1450,12 @@ namespace BrasaNia.Controls
             // btnTypeElectric
             // 
             this.btnTypeElectric.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeElectric.BackgroundImage")));
-            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeElectric.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeElectric.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeElectric.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTypeElectric.ForeColor = System.Drawing.Color.Black;
-            this.btnTypeElectric.Image = global::BrasaNia.Controls.Images_Application.electric;
+            this.btnTypeElectric.Image = global::BrasaNia.Images_Application.electric;
             this.btnTypeElectric.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this.btnTypeElectric.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnTypeElectric.Location = new System.Drawing.Point(8, 413);
@@ -1473,12 +1473,12 @@ namespace BrasaNia.Controls
             // btnTypeThermostatic
             // 
             this.btnTypeThermostatic.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeThermostatic.BackgroundImage")));
-            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Tiny;
+            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeThermostatic.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeThermostatic.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeThermostatic.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnTypeThermostatic.ForeColor = System.Drawing.Color.Black;
-            this.btnTypeThermostatic.Image = global::BrasaNia.Controls.Images_Application.thermostatic;
+            this.btnTypeThermostatic.Image = global::BrasaNia.Images_Application.thermostatic;
             this.btnTypeThermostatic.ImageAlign = System.Drawing.ContentAlignment.TopCenter;
             this.btnTypeThermostatic.ImeMode = System.Windows.Forms.ImeMode.NoControl;
             this.btnTypeThermostatic.Location = new System.Drawing.Point(8, 317);

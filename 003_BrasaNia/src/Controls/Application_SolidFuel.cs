@@ -125,7 +125,7 @@ namespace BrasaNia.Controls
             {
                 filter.TempReturn = Converters.StringToInt(tbTempReturn.Text);
                 filter.functionType = new FunctionType(0, 3, "L", true, false, false, false, false, false, false, false, false, false, false, false, false, false, false, true, false, false, false, "");
-                filter.actuatorType = ActuatorType.None;
+                filter.actuatorType = ActuatorType.NoActuator;
                 filter.IntegratedPump = false;
                 filter.ValveDPmax = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)cbDpUnit.SelectedIndex);
 
@@ -142,7 +142,7 @@ namespace BrasaNia.Controls
                 List<FunctionType> functionTypes = new FunctionTypeManager().Load();
                 // Single throws unless exactly one loaded function type has Id 1.
                 filter.functionType = functionTypes.Single(ft => ft.Id == 1);
-                filter.actuatorType = ActuatorType.Rotary;
+                filter.actuatorType = ActuatorType.RegulatingElectic;
 
                 FunctionManager fManager = new FunctionManager();
 

@@ -263,7 +263,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.Location = new System.Drawing.Point(458, 37);
             this.label12.Name = "label12";
@@ -276,7 +276,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(635, 67);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -288,7 +288,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(458, 90);
             this.label18.Name = "label18";
@@ -356,7 +356,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(458, 62);
             this.label13.Name = "label13";
@@ -368,7 +368,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.label26.Location = new System.Drawing.Point(170, 19);
             this.label26.Name = "label26";
@@ -382,7 +382,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label16.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.label16.Location = new System.Drawing.Point(390, 19);
             this.label16.Name = "label16";
@@ -394,7 +394,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label24.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.label24.Location = new System.Drawing.Point(14, 19);
             this.label24.Name = "label24";
@@ -407,7 +407,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label25.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.label25.Location = new System.Drawing.Point(107, 19);
             this.label25.Name = "label25";
@@ -420,7 +420,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label27.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.label27.Location = new System.Drawing.Point(276, 19);
             this.label27.Name = "label27";
@@ -434,7 +434,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label29.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.label29.Location = new System.Drawing.Point(390, 33);
             this.label29.Name = "label29";
@@ -475,7 +475,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -527,7 +527,7 @@ namespace BrasaNia.Controls
             // languageLabel2
             // 
             this.languageLabel2.AutoSize = true;
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel2.Location = new System.Drawing.Point(103, 177);
             this.languageLabel2.Name = "languageLabel2";
@@ -541,7 +541,7 @@ namespace BrasaNia.Controls
             // languageLabel1
             // 
             this.languageLabel1.AutoSize = true;
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel1.Location = new System.Drawing.Point(126, 1);
             this.languageLabel1.Name = "languageLabel1";
@@ -604,7 +604,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.label25);
             this.belvozaPanel1.Controls.Add(this.cbFilterValveConnection);
             this.belvozaPanel1.Controls.Add(this.label24);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Large;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel1.Location = new System.Drawing.Point(13, 235);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -629,7 +629,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel3
             // 
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(482, 19);
             this.languageLabel3.Name = "languageLabel3";
@@ -662,7 +662,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.label13);
             this.belvozaPanel2.Controls.Add(this.tbFlowTemp);
             this.belvozaPanel2.Controls.Add(this.cbFlowUnit);
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel2.Location = new System.Drawing.Point(13, 7);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Size = new System.Drawing.Size(963, 222);
@@ -671,7 +671,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel5
             // 
-            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel5.Location = new System.Drawing.Point(458, 124);
             this.languageLabel5.Name = "languageLabel5";
@@ -683,7 +683,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel12
             // 
-            this.languageLabel12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel12.Location = new System.Drawing.Point(14, 141);
             this.languageLabel12.Name = "languageLabel12";
@@ -697,7 +697,7 @@ namespace BrasaNia.Controls
             // languageLabel13
             // 
             this.languageLabel13.AutoSize = true;
-            this.languageLabel13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel13.Location = new System.Drawing.Point(56, 124);
             this.languageLabel13.Name = "languageLabel13";
@@ -709,7 +709,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel11
             // 
-            this.languageLabel11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel11.Location = new System.Drawing.Point(17, 86);
             this.languageLabel11.Name = "languageLabel11";
@@ -723,7 +723,7 @@ namespace BrasaNia.Controls
             // languageLabel10
             // 
             this.languageLabel10.AutoSize = true;
-            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel10.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel10.Location = new System.Drawing.Point(56, 67);
             this.languageLabel10.Name = "languageLabel10";
@@ -736,7 +736,7 @@ namespace BrasaNia.Controls
             // languageLabel4
             // 
             this.languageLabel4.AutoSize = true;
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel4.Location = new System.Drawing.Point(638, 40);
             this.languageLabel4.Name = "languageLabel4";
@@ -750,7 +750,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(694, 92);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -766,7 +766,7 @@ namespace BrasaNia.Controls
             | System.Windows.Forms.AnchorStyles.Right)));
             this.belvozaPanel3.BackColor = System.Drawing.Color.White;
             this.belvozaPanel3.Controls.Add(this.dgvValves);
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel3.Location = new System.Drawing.Point(13, 323);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Size = new System.Drawing.Size(963, 223);
@@ -779,7 +779,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -817,7 +817,7 @@ namespace BrasaNia.Controls
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "DN";
+            this.Column2.DataPropertyName = "Dn";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle3;
             this.Column2.HeaderText = "DN";
@@ -839,7 +839,7 @@ namespace BrasaNia.Controls
             // MixedConnections
             // 
             this.MixedConnections.DataPropertyName = "MixedConnections";
-            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.MixedConnections.HeaderText = "M";
             this.MixedConnections.Name = "MixedConnections";
             this.MixedConnections.ReadOnly = true;

@@ -38,7 +38,7 @@ namespace BrasaNia.Controls
             QualityValue _qv = new QualityValue();
 
             _qv.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)cbDpUnit.SelectedIndex);
-            _qv.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3PerHour);
+            _qv.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
 
             // A non-finite Kv is stored as 0, so the filter never gets NaN or infinity.
             if (!double.IsInfinity(_qv.Kv) && !double.IsNaN(_qv.Kv))
@@ -121,7 +121,7 @@ namespace BrasaNia.Controls
 
             filter.TempReturn = Converters.StringToInt(tbTempReturn.Text);
             filter.functionType = new FunctionType(0, 3, "L", true, false, false, false,false, false,false, false, false,false, false, false, false, false, false,true,false, false, false,"");
-            filter.actuatorType = ActuatorType.LigesomsOrNoActuator;
+            filter.actuatorType = ActuatorType.NoActuator;
             filter.IntegratedPump = true;
             // Stored in kPa whatever unit the ΔP dropdown shows, using the same conversion as
             // CalculateQualityValue.

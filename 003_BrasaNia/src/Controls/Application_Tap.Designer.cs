@@ -187,7 +187,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -229,7 +229,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -264,7 +264,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.cbFlowUnit2);
             this.belvozaPanel2.Controls.Add(this.lblQvBest);
             this.belvozaPanel2.Controls.Add(this.languageLabel13);
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel2.Location = new System.Drawing.Point(109, 0);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Size = new System.Drawing.Size(864, 101);
@@ -322,7 +322,7 @@ namespace BrasaNia.Controls
             // languageLabel9
             // 
             this.languageLabel9.AutoSize = true;
-            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel9.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel9.Location = new System.Drawing.Point(173, 68);
             this.languageLabel9.Name = "languageLabel9";
@@ -336,7 +336,7 @@ namespace BrasaNia.Controls
             // languageLabel10
             // 
             this.languageLabel10.AutoSize = true;
-            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel10.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel10.Location = new System.Drawing.Point(20, 12);
             this.languageLabel10.Name = "languageLabel10";
@@ -349,7 +349,7 @@ namespace BrasaNia.Controls
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label20.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label20.Font = new System.Drawing.Font("Arial", 9F);
             this.label20.Location = new System.Drawing.Point(20, 67);
             this.label20.Name = "label20";
@@ -362,7 +362,7 @@ namespace BrasaNia.Controls
             // btnFlowCalculate
             // 
             this.btnFlowCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCalculate.BackgroundImage")));
-            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowCalculate.Image = Images.calculator;
             this.btnFlowCalculate.Location = new System.Drawing.Point(86, 9);
@@ -389,7 +389,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted2
             // 
             this.lblForceUnitConverted2.AutoSize = true;
-            this.lblForceUnitConverted2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblForceUnitConverted2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted2.Location = new System.Drawing.Point(232, 42);
             this.lblForceUnitConverted2.Name = "lblForceUnitConverted2";
             this.lblForceUnitConverted2.Size = new System.Drawing.Size(13, 13);
@@ -412,7 +412,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted2
             // 
             this.lblFlowUnitConverted2.AutoSize = true;
-            this.lblFlowUnitConverted2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblFlowUnitConverted2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted2.Location = new System.Drawing.Point(232, 15);
             this.lblFlowUnitConverted2.Name = "lblFlowUnitConverted2";
             this.lblFlowUnitConverted2.Size = new System.Drawing.Size(13, 13);
@@ -472,7 +472,7 @@ namespace BrasaNia.Controls
             // lblQvBest
             // 
             this.lblQvBest.AutoSize = true;
-            this.lblQvBest.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblQvBest.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblQvBest.Location = new System.Drawing.Point(170, 65);
             this.lblQvBest.Name = "lblQvBest";
             this.lblQvBest.Size = new System.Drawing.Size(0, 13);
@@ -484,7 +484,7 @@ namespace BrasaNia.Controls
             // languageLabel13
             // 
             this.languageLabel13.AutoSize = true;
-            this.languageLabel13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel13.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel13.Location = new System.Drawing.Point(20, 40);
             this.languageLabel13.Name = "languageLabel13";
@@ -497,7 +497,7 @@ namespace BrasaNia.Controls
             // btnTypeElectric
             // 
             this.btnTypeElectric.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeElectric.BackgroundImage")));
-            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeElectric.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeElectric.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeElectric.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -520,7 +520,7 @@ namespace BrasaNia.Controls
             // btnTypeThermostatic
             // 
             this.btnTypeThermostatic.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeThermostatic.BackgroundImage")));
-            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeThermostatic.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeThermostatic.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeThermostatic.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -564,7 +564,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel8
             // 
-            this.languageLabel8.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel8.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel8.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel8.Location = new System.Drawing.Point(447, 182);
             this.languageLabel8.Name = "languageLabel8";
@@ -576,7 +576,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel7
             // 
-            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel7.Location = new System.Drawing.Point(447, 110);
             this.languageLabel7.Name = "languageLabel7";
@@ -590,7 +590,7 @@ namespace BrasaNia.Controls
             // languageLabel6
             // 
             this.languageLabel6.AutoSize = true;
-            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel6.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel6.Location = new System.Drawing.Point(580, 37);
             this.languageLabel6.Name = "languageLabel6";
@@ -626,7 +626,7 @@ namespace BrasaNia.Controls
             // languageLabel5
             // 
             this.languageLabel5.AutoSize = true;
-            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel5.Location = new System.Drawing.Point(96, 156);
             this.languageLabel5.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
@@ -640,7 +640,7 @@ namespace BrasaNia.Controls
             // 
             // label4
             // 
-            this.label4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label4.Location = new System.Drawing.Point(27, 2);
             this.label4.Name = "label4";
@@ -664,7 +664,7 @@ namespace BrasaNia.Controls
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label1.Location = new System.Drawing.Point(328, -3);
             this.label1.Name = "label1";
@@ -677,7 +677,7 @@ namespace BrasaNia.Controls
             // languageLabel4
             // 
             this.languageLabel4.AutoSize = true;
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel4.Location = new System.Drawing.Point(58, 136);
             this.languageLabel4.Name = "languageLabel4";
@@ -689,7 +689,7 @@ namespace BrasaNia.Controls
             // 
             // label11
             // 
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(79, 40);
             this.label11.Name = "label11";
@@ -703,7 +703,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(6, 59);
             this.label18.Name = "label18";
@@ -744,7 +744,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(98, 83);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -796,7 +796,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(447, 11);
             this.label13.Name = "label13";
@@ -809,7 +809,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(577, 12);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(55, 13);
@@ -832,7 +832,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(447, 36);
             this.label2.Name = "label2";
@@ -863,7 +863,7 @@ namespace BrasaNia.Controls
             // btnDpCancel
             // 
             this.btnDpCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCancel.BackgroundImage")));
-            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCancel.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.btnDpCancel.Location = new System.Drawing.Point(698, 237);
             this.btnDpCancel.Name = "btnDpCancel";
@@ -878,7 +878,7 @@ namespace BrasaNia.Controls
             // btnDpOK
             // 
             this.btnDpOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpOK.BackgroundImage")));
-            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpOK.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.btnDpOK.Location = new System.Drawing.Point(629, 237);
             this.btnDpOK.Name = "btnDpOK";
@@ -935,7 +935,7 @@ namespace BrasaNia.Controls
             // colAuxSwitch
             // 
             this.colAuxSwitch.DataPropertyName = "HasAuxSwitch";
-            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.colAuxSwitch.HeaderText = "Aux switch";
             this.colAuxSwitch.Name = "colAuxSwitch";
             this.colAuxSwitch.ReadOnly = true;
@@ -969,7 +969,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel3.Controls.Add(this.cbFilterValveSurfacePlating);
             this.belvozaPanel3.Controls.Add(this.languageLabel1);
             this.belvozaPanel3.Controls.Add(this.label25);
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Heading;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel3.Location = new System.Drawing.Point(3, 3);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -979,7 +979,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label24.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label24.Location = new System.Drawing.Point(8, 21);
             this.label24.Name = "label24";
@@ -993,7 +993,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label16.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label16.Location = new System.Drawing.Point(324, 21);
             this.label16.Name = "label16";
@@ -1034,7 +1034,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel3
             // 
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel3.Location = new System.Drawing.Point(669, 21);
             this.languageLabel3.Name = "languageLabel3";
@@ -1048,7 +1048,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label29.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label29.Location = new System.Drawing.Point(373, 38);
             this.label29.Name = "label29";
@@ -1076,7 +1076,7 @@ namespace BrasaNia.Controls
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label28.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label28.Location = new System.Drawing.Point(324, 38);
             this.label28.Name = "label28";
@@ -1135,7 +1135,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label27.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label27.Location = new System.Drawing.Point(215, 21);
             this.label27.Name = "label27";
@@ -1148,7 +1148,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel2
             // 
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel2.Location = new System.Drawing.Point(555, 21);
             this.languageLabel2.Name = "languageLabel2";
@@ -1191,7 +1191,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label26.Location = new System.Drawing.Point(128, 21);
             this.label26.Name = "label26";
@@ -1221,7 +1221,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel1
             // 
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel1.Location = new System.Drawing.Point(431, 21);
             this.languageLabel1.Name = "languageLabel1";
@@ -1234,7 +1234,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label25.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label25.Location = new System.Drawing.Point(71, 21);
             this.label25.Name = "label25";
@@ -1449,7 +1449,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel5.Controls.Add(this.cbFilterActuatorRunningTime);
             this.belvozaPanel5.Controls.Add(this.label33);
             this.belvozaPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Heading;
+            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel5.Location = new System.Drawing.Point(572, 3);
             this.belvozaPanel5.Margin = new System.Windows.Forms.Padding(7, 3, 3, 3);
             this.belvozaPanel5.Name = "belvozaPanel5";
@@ -1470,7 +1470,7 @@ namespace BrasaNia.Controls
             this.cbFilterActuatorAuxSwitch.Size = new System.Drawing.Size(72, 23);
             this.cbFilterActuatorAuxSwitch.TabIndex = 217;
             this.cbFilterActuatorAuxSwitch.ToolTipTextId = 0;
-            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.None;
+            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.YesNo;
             this.cbFilterActuatorAuxSwitch.SelectionChangeCommitted += new System.EventHandler(this.cbFilterActuator_SelectionChangeCommitted);
             // 
             // cbFilterActuatorVoltage
@@ -1491,7 +1491,7 @@ namespace BrasaNia.Controls
             // label32
             // 
             this.label32.BackColor = System.Drawing.Color.White;
-            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label32.Font = new System.Drawing.Font("Arial", 9F);
             this.label32.Location = new System.Drawing.Point(217, 17);
             this.label32.Name = "label32";
@@ -1505,7 +1505,7 @@ namespace BrasaNia.Controls
             // label30
             // 
             this.label30.BackColor = System.Drawing.Color.White;
-            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label30.Font = new System.Drawing.Font("Arial", 9F);
             this.label30.Location = new System.Drawing.Point(70, 17);
             this.label30.Name = "label30";
@@ -1519,7 +1519,7 @@ namespace BrasaNia.Controls
             // label31
             // 
             this.label31.BackColor = System.Drawing.Color.White;
-            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label31.Font = new System.Drawing.Font("Arial", 9F);
             this.label31.Location = new System.Drawing.Point(158, 17);
             this.label31.Name = "label31";
@@ -1548,7 +1548,7 @@ namespace BrasaNia.Controls
             // label15
             // 
             this.label15.BackColor = System.Drawing.Color.White;
-            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label15.Font = new System.Drawing.Font("Arial", 9F);
             this.label15.Location = new System.Drawing.Point(9, 17);
             this.label15.Name = "label15";
@@ -1592,7 +1592,7 @@ namespace BrasaNia.Controls
             // label33
             // 
             this.label33.BackColor = System.Drawing.Color.White;
-            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label33.Font = new System.Drawing.Font("Arial", 9F);
             this.label33.Location = new System.Drawing.Point(293, 17);
             this.label33.Name = "label33";
@@ -1692,7 +1692,7 @@ namespace BrasaNia.Controls
             // checkBoxImageColumn1
             // 
             this.checkBoxImageColumn1.DataPropertyName = "HasAuxSwitch";
-            this.checkBoxImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.checkBoxImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.checkBoxImageColumn1.HeaderText = "Aux switch";
             this.checkBoxImageColumn1.Name = "checkBoxImageColumn1";
             this.checkBoxImageColumn1.ReadOnly = true;
@@ -1744,7 +1744,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel11
             // 
-            this.languageLabel11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F);
             this.languageLabel11.Location = new System.Drawing.Point(13, 11);
             this.languageLabel11.Name = "languageLabel11";
@@ -1757,7 +1757,7 @@ namespace BrasaNia.Controls
             // languageLabel14
             // 
             this.languageLabel14.AutoSize = true;
-            this.languageLabel14.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel14.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel14.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel14.Location = new System.Drawing.Point(613, 107);
             this.languageLabel14.Name = "languageLabel14";
@@ -1792,7 +1792,7 @@ namespace BrasaNia.Controls
             // languageLabel15
             // 
             this.languageLabel15.AutoSize = true;
-            this.languageLabel15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel15.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel15.Location = new System.Drawing.Point(96, 156);
             this.languageLabel15.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
@@ -1806,7 +1806,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel16
             // 
-            this.languageLabel16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel16.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel16.Location = new System.Drawing.Point(27, 3);
             this.languageLabel16.Name = "languageLabel16";
@@ -1830,7 +1830,7 @@ namespace BrasaNia.Controls
             // languageLabel17
             // 
             this.languageLabel17.AutoSize = true;
-            this.languageLabel17.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel17.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel17.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel17.Location = new System.Drawing.Point(213, 3);
             this.languageLabel17.Name = "languageLabel17";
@@ -1843,7 +1843,7 @@ namespace BrasaNia.Controls
             // languageLabel18
             // 
             this.languageLabel18.AutoSize = true;
-            this.languageLabel18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel18.Location = new System.Drawing.Point(58, 136);
             this.languageLabel18.Name = "languageLabel18";
@@ -1855,7 +1855,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel19
             // 
-            this.languageLabel19.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel19.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel19.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel19.Location = new System.Drawing.Point(27, 29);
             this.languageLabel19.Name = "languageLabel19";
@@ -1869,7 +1869,7 @@ namespace BrasaNia.Controls
             // languageLabel20
             // 
             this.languageLabel20.AutoSize = true;
-            this.languageLabel20.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel20.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel20.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel20.Location = new System.Drawing.Point(6, 59);
             this.languageLabel20.Name = "languageLabel20";
@@ -1910,7 +1910,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted3
             // 
             this.lblForceUnitConverted3.AutoSize = true;
-            this.lblForceUnitConverted3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblForceUnitConverted3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted3.Location = new System.Drawing.Point(98, 83);
             this.lblForceUnitConverted3.Name = "lblForceUnitConverted3";
             this.lblForceUnitConverted3.Size = new System.Drawing.Size(60, 13);
@@ -1953,7 +1953,7 @@ namespace BrasaNia.Controls
             // languageLabel22
             // 
             this.languageLabel22.AutoSize = true;
-            this.languageLabel22.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel22.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel22.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel22.Location = new System.Drawing.Point(447, 81);
             this.languageLabel22.Name = "languageLabel22";
@@ -1966,7 +1966,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted3
             // 
             this.lblFlowUnitConverted3.AutoSize = true;
-            this.lblFlowUnitConverted3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.lblFlowUnitConverted3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted3.Location = new System.Drawing.Point(616, 82);
             this.lblFlowUnitConverted3.Name = "lblFlowUnitConverted3";
             this.lblFlowUnitConverted3.Size = new System.Drawing.Size(55, 13);
@@ -1989,7 +1989,7 @@ namespace BrasaNia.Controls
             // languageLabel24
             // 
             this.languageLabel24.AutoSize = true;
-            this.languageLabel24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageLabel24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel24.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel24.Location = new System.Drawing.Point(447, 106);
             this.languageLabel24.Name = "languageLabel24";
@@ -2020,7 +2020,7 @@ namespace BrasaNia.Controls
             // languageButton1
             // 
             this.languageButton1.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("languageButton1.BackgroundImage")));
-            this.languageButton1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.languageButton1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageButton1.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.languageButton1.Location = new System.Drawing.Point(698, 299);
             this.languageButton1.Name = "languageButton1";
@@ -2035,7 +2035,7 @@ namespace BrasaNia.Controls
             // btnDpOK2
             // 
             this.btnDpOK2.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpOK2.BackgroundImage")));
-            this.btnDpOK2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Default;
+            this.btnDpOK2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpOK2.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.btnDpOK2.Location = new System.Drawing.Point(629, 299);
             this.btnDpOK2.Name = "btnDpOK2";

@@ -106,7 +106,7 @@ namespace BrasaNia.Controls
             // updates when OK copies the values to the main panel.
             QualityValue qValue = new QualityValue();
             qValue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)cbDpUnit.SelectedIndex);
-            qValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3h);
+            qValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
 
             // An infinite or NaN Kv is never passed on. The box shows "-" and the filter's Kv
             // falls back to 0.0.
@@ -131,7 +131,7 @@ namespace BrasaNia.Controls
         {
             QualityValue qValue = new QualityValue();
             qValue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP2.Text), (ForceUnit)cbDPUnit2.SelectedIndex);
-            qValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow2.Text), (FlowUnit)cbFlowUnit2.SelectedIndex, FlowUnit.m3h);
+            qValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow2.Text), (FlowUnit)cbFlowUnit2.SelectedIndex, FlowUnit.CubicMeterPerHour);
 
             if (!Double.IsInfinity(qValue.Kv) && !Double.IsNaN(qValue.Kv))
             {
@@ -176,7 +176,7 @@ namespace BrasaNia.Controls
         /// </summary>
         private void AddCalculatedFlowToArticle()
         {
-            double flow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow2.Text), (FlowUnit)cbFlowUnit2.SelectedIndex, FlowUnit.m3h);
+            double flow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow2.Text), (FlowUnit)cbFlowUnit2.SelectedIndex, FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(flow);
         }
 
@@ -222,7 +222,7 @@ namespace BrasaNia.Controls
                 // same Id.
                 this.filter.functionType = _ftList.Single(ft => ft.Id == 1);
 
-                this.filter.actuatorType = ActuatorType.Electric;
+                this.filter.actuatorType = ActuatorType.RegulatingElectic;
 
                 FunctionManager ftManager = new FunctionManager();
 
@@ -1030,7 +1030,7 @@ namespace BrasaNia.Controls
             qValue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP3.Text), (ForceUnit)cbDPUnit3.SelectedIndex);
             // tbLikelyFlow always holds l/s, so the source unit is fixed here rather than taken
             // from the hidden cbFlowUnit3.
-            qValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbLikelyFlow.Text), FlowUnit.l_s , FlowUnit.m3h);
+            qValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbLikelyFlow.Text), FlowUnit.LitrePerSecond , FlowUnit.CubicMeterPerHour);
 
             if (!Double.IsInfinity(qValue.Kv) && !Double.IsNaN(qValue.Kv))
             {

@@ -342,7 +342,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.label25);
             this.belvozaPanel2.Controls.Add(this.label27);
             this.belvozaPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel2.Location = new System.Drawing.Point(3, 3);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -353,7 +353,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label29.Font = new System.Drawing.Font("Arial", 9F);
             this.label29.Location = new System.Drawing.Point(373, 35);
             this.label29.Name = "label29";
@@ -366,7 +366,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label16.Font = new System.Drawing.Font("Arial", 9F);
             this.label16.Location = new System.Drawing.Point(373, 21);
             this.label16.Name = "label16";
@@ -378,7 +378,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label26.Font = new System.Drawing.Font("Arial", 9F);
             this.label26.Location = new System.Drawing.Point(164, 17);
             this.label26.Name = "label26";
@@ -391,7 +391,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label24.Font = new System.Drawing.Font("Arial", 9F);
             this.label24.Location = new System.Drawing.Point(12, 21);
             this.label24.Name = "label24";
@@ -404,7 +404,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label25.Font = new System.Drawing.Font("Arial", 9F);
             this.label25.Location = new System.Drawing.Point(93, 21);
             this.label25.Name = "label25";
@@ -417,7 +417,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label27.Font = new System.Drawing.Font("Arial", 9F);
             this.label27.Location = new System.Drawing.Point(261, 16);
             this.label27.Name = "label27";
@@ -433,7 +433,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel3.BackColor = System.Drawing.Color.White;
             this.belvozaPanel3.Controls.Add(this.dgvValves);
             this.belvozaPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel3.Location = new System.Drawing.Point(3, 88);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Size = new System.Drawing.Size(472, 223);
@@ -514,7 +514,7 @@ namespace BrasaNia.Controls
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "DN";
+            this.Column2.DataPropertyName = "Dn";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle3;
             this.Column2.HeaderText = "DN";
@@ -537,7 +537,7 @@ namespace BrasaNia.Controls
             // MixedConnections
             // 
             this.MixedConnections.DataPropertyName = "MixedConnections";
-            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Valve;
+            this.MixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.MixedConnections.HeaderText = "M";
             this.MixedConnections.Name = "MixedConnections";
             this.MixedConnections.ReadOnly = true;
@@ -626,7 +626,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel4.BackColor = System.Drawing.Color.White;
             this.belvozaPanel4.Controls.Add(this.dgvActuators);
             this.belvozaPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.belvozaPanel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel4.Location = new System.Drawing.Point(481, 88);
             this.belvozaPanel4.Name = "belvozaPanel4";
             this.belvozaPanel4.Size = new System.Drawing.Size(386, 223);
@@ -735,7 +735,7 @@ namespace BrasaNia.Controls
             // colAuxSwitch
             // 
             this.colAuxSwitch.DataPropertyName = "HasAuxSwitch";
-            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Valve;
+            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.colAuxSwitch.HeaderText = "Aux switch";
             this.colAuxSwitch.Name = "colAuxSwitch";
             this.colAuxSwitch.ReadOnly = true;
@@ -777,7 +777,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel5.Controls.Add(this.label33);
             this.belvozaPanel5.Controls.Add(this.label15);
             this.belvozaPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel5.Location = new System.Drawing.Point(481, 3);
             this.belvozaPanel5.Name = "belvozaPanel5";
             this.belvozaPanel5.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -797,7 +797,7 @@ namespace BrasaNia.Controls
             this.cbFilterActuatorAuxSwitch.Size = new System.Drawing.Size(72, 23);
             this.cbFilterActuatorAuxSwitch.TabIndex = 226;
             this.cbFilterActuatorAuxSwitch.ToolTipTextId = 0;
-            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.AuxSwitch;
+            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.YesNo;
             this.cbFilterActuatorAuxSwitch.SelectionChangeCommitted += new System.EventHandler(this.cbFilterActuator_SelectionChangeCommitted);
             // 
             // cbFilterActuatorVoltage
@@ -863,7 +863,7 @@ namespace BrasaNia.Controls
             // label32
             // 
             this.label32.BackColor = System.Drawing.Color.White;
-            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label32.Font = new System.Drawing.Font("Arial", 9F);
             this.label32.Location = new System.Drawing.Point(223, 20);
             this.label32.Name = "label32";
@@ -877,7 +877,7 @@ namespace BrasaNia.Controls
             // label30
             // 
             this.label30.BackColor = System.Drawing.Color.White;
-            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label30.Font = new System.Drawing.Font("Arial", 9F);
             this.label30.Location = new System.Drawing.Point(77, 21);
             this.label30.Name = "label30";
@@ -891,7 +891,7 @@ namespace BrasaNia.Controls
             // label31
             // 
             this.label31.BackColor = System.Drawing.Color.White;
-            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label31.Font = new System.Drawing.Font("Arial", 9F);
             this.label31.Location = new System.Drawing.Point(167, 21);
             this.label31.Name = "label31";
@@ -905,7 +905,7 @@ namespace BrasaNia.Controls
             // label33
             // 
             this.label33.BackColor = System.Drawing.Color.White;
-            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label33.Font = new System.Drawing.Font("Arial", 9F);
             this.label33.Location = new System.Drawing.Point(301, 20);
             this.label33.Margin = new System.Windows.Forms.Padding(0);
@@ -920,7 +920,7 @@ namespace BrasaNia.Controls
             // label15
             // 
             this.label15.BackColor = System.Drawing.Color.White;
-            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label15.Font = new System.Drawing.Font("Arial", 9F);
             this.label15.Location = new System.Drawing.Point(10, 21);
             this.label15.Name = "label15";
@@ -946,7 +946,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(642, 154);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -958,7 +958,7 @@ namespace BrasaNia.Controls
             // languageLabel5
             // 
             this.languageLabel5.BackColor = System.Drawing.Color.Transparent;
-            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel5.Location = new System.Drawing.Point(404, 46);
             this.languageLabel5.Name = "languageLabel5";
@@ -972,7 +972,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(407, 73);
             this.label2.Name = "label2";
@@ -985,7 +985,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.Location = new System.Drawing.Point(407, 99);
             this.label12.Name = "label12";
@@ -998,7 +998,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(582, 128);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(60, 13);
@@ -1009,7 +1009,7 @@ namespace BrasaNia.Controls
             // 
             // label18
             // 
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(407, 153);
             this.label18.Name = "label18";
@@ -1022,7 +1022,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(407, 124);
             this.label13.Name = "label13";
@@ -1063,7 +1063,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Valve;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -1100,7 +1100,7 @@ namespace BrasaNia.Controls
             // btnTypeElectric
             // 
             this.btnTypeElectric.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeElectric.BackgroundImage")));
-            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.btnTypeElectric.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeElectric.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeElectric.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeElectric.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1123,7 +1123,7 @@ namespace BrasaNia.Controls
             // btnTypeThermostatic
             // 
             this.btnTypeThermostatic.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnTypeThermostatic.BackgroundImage")));
-            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.btnTypeThermostatic.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnTypeThermostatic.FlatAppearance.BorderColor = System.Drawing.Color.Gray;
             this.btnTypeThermostatic.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnTypeThermostatic.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
@@ -1164,7 +1164,7 @@ namespace BrasaNia.Controls
             // languageLabel4
             // 
             this.languageLabel4.AutoSize = true;
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel4.Location = new System.Drawing.Point(7, 35);
             this.languageLabel4.Name = "languageLabel4";
@@ -1177,7 +1177,7 @@ namespace BrasaNia.Controls
             // languageLabel3
             // 
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel3.Location = new System.Drawing.Point(7, 8);
             this.languageLabel3.Name = "languageLabel3";
@@ -1190,7 +1190,7 @@ namespace BrasaNia.Controls
             // languageLabel7
             // 
             this.languageLabel7.AutoSize = true;
-            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel7.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel7.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel7.Location = new System.Drawing.Point(154, 36);
             this.languageLabel7.Name = "languageLabel7";
@@ -1203,7 +1203,7 @@ namespace BrasaNia.Controls
             // btnDpCancel
             // 
             this.btnDpCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCancel.BackgroundImage")));
-            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.btnDpCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpCancel.Location = new System.Drawing.Point(110, 69);
             this.btnDpCancel.Name = "btnDpCancel";
@@ -1218,7 +1218,7 @@ namespace BrasaNia.Controls
             // btnDpOK
             // 
             this.btnDpOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpOK.BackgroundImage")));
-            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.btnDpOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpOK.Location = new System.Drawing.Point(41, 69);
             this.btnDpOK.Name = "btnDpOK";
@@ -1233,7 +1233,7 @@ namespace BrasaNia.Controls
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(154, 8);
             this.label11.Name = "label11";
@@ -1264,7 +1264,7 @@ namespace BrasaNia.Controls
             // btnDpCalculate
             // 
             this.btnDpCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnDpCalculate.BackgroundImage")));
-            this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.btnDpCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnDpCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnDpCalculate.Image = global::BrasaNia.Images.calculator;
             this.btnDpCalculate.Location = new System.Drawing.Point(499, 149);
@@ -1298,7 +1298,7 @@ namespace BrasaNia.Controls
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label3.Location = new System.Drawing.Point(306, 2);
             this.label3.Name = "label3";
@@ -1321,7 +1321,7 @@ namespace BrasaNia.Controls
             // languageLabel6
             // 
             this.languageLabel6.AutoSize = true;
-            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel6.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel6.Location = new System.Drawing.Point(243, 1);
             this.languageLabel6.Name = "languageLabel6";
@@ -1344,7 +1344,7 @@ namespace BrasaNia.Controls
             // languageLabel2
             // 
             this.languageLabel2.AutoSize = true;
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel2.Location = new System.Drawing.Point(148, 186);
             this.languageLabel2.Name = "languageLabel2";
@@ -1358,7 +1358,7 @@ namespace BrasaNia.Controls
             // languageLabel1
             // 
             this.languageLabel1.AutoSize = true;
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel1.Location = new System.Drawing.Point(170, 10);
             this.languageLabel1.Name = "languageLabel1";
@@ -1414,7 +1414,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.cbFlowUnit);
             this.belvozaPanel1.Controls.Add(this.lblForceUnitConverted);
             this.belvozaPanel1.Controls.Add(this.languageLabel9);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(109, 2);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(864, 224);
@@ -1424,7 +1424,7 @@ namespace BrasaNia.Controls
             // languageLabel10
             // 
             this.languageLabel10.AutoSize = true;
-            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.languageLabel10.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel10.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel10.Location = new System.Drawing.Point(587, 75);
             this.languageLabel10.Name = "languageLabel10";
@@ -1438,7 +1438,7 @@ namespace BrasaNia.Controls
             // languageLabel9
             // 
             this.languageLabel9.AutoSize = true;
-            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smaller;
+            this.languageLabel9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel9.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel9.Location = new System.Drawing.Point(583, 101);
             this.languageLabel9.Name = "languageLabel9";
@@ -1455,7 +1455,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Smallest;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = global::BrasaNia.Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;

@@ -37,7 +37,7 @@ namespace BrasaNia.Controls
             var qualityCalculation = new VelleVan.Business.Calculate.QualityValue
                 {
                     DP = VelleVan.Business.Helpers.Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (VelleVan.Business.ForceUnit)cbDpUnit.SelectedIndex),
-                    Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (VelleVan.Business.FlowUnit)cbFlowUnit.SelectedIndex, VelleVan.Business.FlowUnit.M3ph)
+                    Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (VelleVan.Business.FlowUnit)cbFlowUnit.SelectedIndex, VelleVan.Business.FlowUnit.CubicMeterPerHour)
                 };
             double kv = qualityCalculation.Kv;
             // A non-finite Kv is shown as "-" and passed to the filter as 0, so NaN or Infinity
@@ -72,7 +72,7 @@ namespace BrasaNia.Controls
                 tbFlow.Text = flowCalculation.Q.ToString();
                 // Flow.Q is shown as m³/h, so the unit is forced to match. cbFlowUnit is hidden,
                 // so the user cannot change it back.
-                cbFlowUnit.SelectedIndex = (int)VelleVan.Business.FlowUnit.M3ph;
+                cbFlowUnit.SelectedIndex = (int)VelleVan.Business.FlowUnit.CubicMeterPerHour;
 
             }
             else
@@ -93,7 +93,7 @@ namespace BrasaNia.Controls
         private void AddCalculatedFlowToArticle()
         {
             // The flow is stored on the articles in m³/h, whatever unit the flow box shows.
-            double flowValue = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(VelleVan.Business.Helpers.Converters.StringToDouble(tbFlow.Text), (VelleVan.Business.FlowUnit)cbFlowUnit.SelectedIndex, VelleVan.Business.FlowUnit.M3ph);
+            double flowValue = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(VelleVan.Business.Helpers.Converters.StringToDouble(tbFlow.Text), (VelleVan.Business.FlowUnit)cbFlowUnit.SelectedIndex, VelleVan.Business.FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(flowValue);
         }
 
@@ -118,7 +118,7 @@ namespace BrasaNia.Controls
             {
                 filter.TempReturn = VelleVan.Business.Helpers.Converters.StringToInt(tbTempReturn.Text);
                 filter.TempRange = VelleVan.Business.Helpers.Converters.StringToInt(tbTempFlow.Text);
-                filter.actuatorType = VelleVan.Business.ActuatorType.UFH_electric;
+                filter.actuatorType = VelleVan.Business.ActuatorType.ThermUFH;
                 filter.IntegratedPump = false;
 
                 var fm = new VelleVan.Business.Filter.FunctionManager();
@@ -129,7 +129,7 @@ namespace BrasaNia.Controls
             {
                 filter.TempReturn = 0;
                 filter.TempRange = 0;
-                filter.actuatorType = VelleVan.Business.ActuatorType.UFHwithSeparateActuator;
+                filter.actuatorType = VelleVan.Business.ActuatorType.RegulatingElectic;
 
                 var fm = new VelleVan.Business.Filter.FunctionManager();
                 dgvValves.AutoGenerateColumns = false;
@@ -366,7 +366,7 @@ namespace BrasaNia.Controls
         /// </summary>
         private void cbDpUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-            FilterProducts();
+            CalculateQualityValue();
         }
 
         private void btnDpCalculate_Click(object sender, EventArgs e)

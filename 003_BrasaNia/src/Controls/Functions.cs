@@ -80,59 +80,59 @@ namespace BrasaNia.Controls
             switch (name)
             {
                 case "asNoActuator":
-                    filter.actuatorType = ActuatorType.Null;
+                    filter.actuatorType = ActuatorType.NoActuator;
                     break;
 
                 case "asEl3p":
-                    filter.actuatorType = ActuatorType.Electric3points;
+                    filter.actuatorType = ActuatorType.El3p;
                     break;
 
                 case "asElProp":
-                    filter.actuatorType = ActuatorType.Proportional;
+                    filter.actuatorType = ActuatorType.ElProp;
                     break;
 
                 case "asElPropSpringReturn":
-                    filter.actuatorType = ActuatorType.ElecPropStdSpringReturn;
+                    filter.actuatorType = ActuatorType.ElPropSpringReturn;
                     break;
 
                 case "asEl2pSpringReturn":
-                    filter.actuatorType = ActuatorType.ElecOnOffStdSpringReturn;
+                    filter.actuatorType = ActuatorType.El2pSpringReturn;
                     break;
 
                 case "asElChangeOver":
-                    filter.actuatorType = ActuatorType.ElectricHeatCool;
+                    filter.actuatorType = ActuatorType.ElChangeOver;
                     break;
 
                 case "asElConst":
-                    filter.actuatorType = ActuatorType.ElecOnOffStandard;
+                    filter.actuatorType = ActuatorType.ElConst;
                     break;
 
                 case "asElIndoor":
-                    filter.actuatorType = ActuatorType.ElectricIndoor;
+                    filter.actuatorType = ActuatorType.ElIndoor;
                     break;
 
                 case "asElOutdoor":
-                    filter.actuatorType = ActuatorType.ElectricOutdoor;
+                    filter.actuatorType = ActuatorType.ElOutdoor;
                     break;
 
                 case "asElOutdoorIndoor":
-                    filter.actuatorType = ActuatorType.ElectricOutdoorIndoor;
+                    filter.actuatorType = ActuatorType.ElOutdoorIndoor;
                     break;
 
                 case "asThermChangeOver":
-                    filter.actuatorType = ActuatorType.TermostaticHeatingCooling;
+                    filter.actuatorType = ActuatorType.ThermChangeOver;
                     break;
 
                 case "asThermRTC":
-                    filter.actuatorType = ActuatorType.TermostaticRadiator;
+                    filter.actuatorType = ActuatorType.ThermRTC;
                     break;
 
                 case "asThermTap":
-                    filter.actuatorType = ActuatorType.TermostaticBoiler;
+                    filter.actuatorType = ActuatorType.ThermTAP;
                     break;
 
                 case "asThermUFH":
-                    filter.actuatorType = ActuatorType.TermostaticUnderfloor;
+                    filter.actuatorType = ActuatorType.ThermUFH;
                     break;
 
                 // An unrecognised name leaves the previous actuator type in place.
@@ -141,29 +141,29 @@ namespace BrasaNia.Controls
 
             }
             // Only the four thermostatic types get their own panel; every other type, including
-            // Null, uses the valve panel. Each panel shares this filter and article list, so its
+            // NoActuator, uses the valve panel. Each panel shares this filter and article list, so its
             // choices land in the same filter.
             switch (filter.actuatorType)
             {
-                case ActuatorType.TermostaticRadiator:
+                case ActuatorType.ThermRTC:
                     tabs.Controls.Clear();
                     Functions_Tab3_RTC control_RTC = new Functions_Tab3_RTC() { Articles = this.Articles, filter = this.filter, Dock = DockStyle.Fill };
                     tabs.Controls.Add(control_RTC);
                     break;
 
-                case ActuatorType.TermostaticUnderfloor:
+                case ActuatorType.ThermUFH:
                     tabs.Controls.Clear();
                     Functions_Tab3_UFH control_UFH = new Functions_Tab3_UFH() { Articles = this.Articles, filter = this.filter, Dock = DockStyle.Fill };
                     tabs.Controls.Add(control_UFH);
                     break;
 
-                case ActuatorType.TermostaticBoiler:
+                case ActuatorType.ThermTAP:
                     tabs.Controls.Clear();
                     Functions_Tab3_Tap control_Tap = new Functions_Tab3_Tap() { Articles = this.Articles, filter = this.filter, Dock = DockStyle.Fill };
                     tabs.Controls.Add(control_Tap);
                     break;
 
-                case ActuatorType.TermostaticHeatingCooling:
+                case ActuatorType.ThermChangeOver:
                     tabs.Controls.Clear();
                     Functions_Tab3_ChangeOver control_ChangeOver = new Functions_Tab3_ChangeOver() { Articles = this.Articles, filter = this.filter, Dock = DockStyle.Fill };
                     tabs.Controls.Add(control_ChangeOver);

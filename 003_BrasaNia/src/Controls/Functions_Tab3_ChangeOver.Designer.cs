@@ -233,7 +233,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(224, 42);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -244,7 +244,7 @@ namespace BrasaNia.Controls
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label28.Font = new System.Drawing.Font("Arial", 9F);
             this.label28.Location = new System.Drawing.Point(308, 31);
             this.label28.Name = "label28";
@@ -257,7 +257,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label2.Font = new System.Drawing.Font("Arial", 9F);
             this.label2.Location = new System.Drawing.Point(14, 62);
             this.label2.Name = "label2";
@@ -270,7 +270,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(224, 16);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -281,7 +281,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label29.Font = new System.Drawing.Font("Arial", 9F);
             this.label29.Location = new System.Drawing.Point(357, 31);
             this.label29.Name = "label29";
@@ -294,7 +294,7 @@ namespace BrasaNia.Controls
             // label27
             // 
             this.label27.AutoSize = true;
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label27.Font = new System.Drawing.Font("Arial", 9F);
             this.label27.Location = new System.Drawing.Point(185, 31);
             this.label27.Name = "label27";
@@ -307,7 +307,7 @@ namespace BrasaNia.Controls
             // label26
             // 
             this.label26.AutoSize = true;
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label26.Font = new System.Drawing.Font("Arial", 9F);
             this.label26.Location = new System.Drawing.Point(69, 31);
             this.label26.Name = "label26";
@@ -320,7 +320,7 @@ namespace BrasaNia.Controls
             // label25
             // 
             this.label25.AutoSize = true;
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label25.Font = new System.Drawing.Font("Arial", 9F);
             this.label25.Location = new System.Drawing.Point(13, 31);
             this.label25.Name = "label25";
@@ -333,7 +333,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label18.Font = new System.Drawing.Font("Arial", 9F);
             this.label18.Location = new System.Drawing.Point(14, 37);
             this.label18.Name = "label18";
@@ -404,7 +404,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label16.Font = new System.Drawing.Font("Arial", 9F);
             this.label16.Location = new System.Drawing.Point(308, 18);
             this.label16.Name = "label16";
@@ -417,7 +417,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label13.Font = new System.Drawing.Font("Arial", 9F);
             this.label13.Location = new System.Drawing.Point(14, 13);
             this.label13.Name = "label13";
@@ -430,7 +430,7 @@ namespace BrasaNia.Controls
             // dataGridViewImageColumn1
             // 
             this.dataGridViewImageColumn1.HeaderText = "";
-            this.dataGridViewImageColumn1.Image = global::BrasaNia.Properties.Images.notebook_add;
+            this.dataGridViewImageColumn1.Image = global::BrasaNia.Images.notebook_add;
             this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
             this.dataGridViewImageColumn1.ReadOnly = true;
             this.dataGridViewImageColumn1.ToolTipText = "Add to shopping list";
@@ -439,7 +439,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Valve;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -452,9 +452,9 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnAddToList.Image = global::BrasaNia.Properties.Images.notebook_add;
+            this.btnAddToList.Image = global::BrasaNia.Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnAddToList.Location = new System.Drawing.Point(860, 452);
             this.btnAddToList.Name = "btnAddToList";
@@ -483,7 +483,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.tbDP);
             this.belvozaPanel1.Controls.Add(this.lblFlowUnitConverted);
             this.belvozaPanel1.Controls.Add(this.cbDpUnit);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(22, 1);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(956, 89);
@@ -493,7 +493,7 @@ namespace BrasaNia.Controls
             // languageLabel3
             // 
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Medium;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel3.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(164, 62);
             this.languageLabel3.Name = "languageLabel3";
@@ -530,7 +530,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.cbFilterValvePressureClass);
             this.belvozaPanel2.Controls.Add(this.label26);
             this.belvozaPanel2.Controls.Add(this.cbFilterValveConnection);
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Big;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel2.Location = new System.Drawing.Point(22, 97);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -542,7 +542,7 @@ namespace BrasaNia.Controls
             // 
             this.belvozaPanel3.BackColor = System.Drawing.Color.White;
             this.belvozaPanel3.Controls.Add(this.dgvValves);
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel3.Location = new System.Drawing.Point(22, 187);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Size = new System.Drawing.Size(956, 259);
@@ -552,7 +552,7 @@ namespace BrasaNia.Controls
             // pictureBox1
             // 
             this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.Image = global::BrasaNia.Properties.Images.step_A;
+            this.pictureBox1.Image = global::BrasaNia.Images.step_A;
             this.pictureBox1.Location = new System.Drawing.Point(2, 11);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(24, 24);
@@ -562,7 +562,7 @@ namespace BrasaNia.Controls
             // pictureBox3
             // 
             this.pictureBox3.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox3.Image = global::BrasaNia.Properties.Images.step_B;
+            this.pictureBox3.Image = global::BrasaNia.Images.step_B;
             this.pictureBox3.Location = new System.Drawing.Point(2, 111);
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.Size = new System.Drawing.Size(24, 24);
@@ -572,7 +572,7 @@ namespace BrasaNia.Controls
             // pictureBox2
             // 
             this.pictureBox2.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox2.BackgroundImage = global::BrasaNia.Properties.Images.step_C;
+            this.pictureBox2.BackgroundImage = global::BrasaNia.Images.step_C;
             this.pictureBox2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pictureBox2.Location = new System.Drawing.Point(2, 195);
             this.pictureBox2.Name = "pictureBox2";
@@ -671,7 +671,7 @@ namespace BrasaNia.Controls
             // view
             // 
             this.view.HeaderText = "";
-            this.view.Image = global::BrasaNia.Properties.Images.view;
+            this.view.Image = global::BrasaNia.Images.view;
             this.view.Name = "view";
             this.view.ReadOnly = true;
             this.view.Width = 30;
@@ -679,7 +679,7 @@ namespace BrasaNia.Controls
             // pdf
             // 
             this.pdf.HeaderText = "";
-            this.pdf.Image = global::BrasaNia.Properties.Images.img_pdf;
+            this.pdf.Image = global::BrasaNia.Images.img_pdf;
             this.pdf.Name = "pdf";
             this.pdf.ReadOnly = true;
             this.pdf.Resizable = System.Windows.Forms.DataGridViewTriState.False;

@@ -3,7 +3,6 @@ using VelleVan.Business.Calculate;
 using VelleVan.Business.Filter;
 using VelleVan.Business.Helpers;
 using VelleVan.UI.Windows;
-using BrasaNia.Authorization;
 using BrasaNia.Dialogs;
 using System;
 using System.Collections.Generic;
@@ -43,7 +42,7 @@ namespace BrasaNia.Controls
             // every recalculation read it.
             qualityvalue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)cbDpUnit.SelectedIndex);
             // Flow goes to m³/h, the unit shown beside the Kv box.
-            qualityvalue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.M3h);
+            qualityvalue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             // A Kv that is not a finite number shows "-" and sets the filter's quality value to 0.
             if (!double.IsNaN(qualityvalue.Kv) && !double.IsInfinity(qualityvalue.Kv))
             {
@@ -62,7 +61,7 @@ namespace BrasaNia.Controls
 
         private void AddCalculatedFlowToArticle()
         {
-            var tempFLow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.M3h);
+            var tempFLow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(tempFLow);
         }
 

@@ -294,12 +294,12 @@ namespace BrasaNia.Controls
             this.cbFilterInsulation.Size = new System.Drawing.Size(65, 23);
             this.cbFilterInsulation.TabIndex = 147;
             this.cbFilterInsulation.ToolTipTextId = 0;
-            this.cbFilterInsulation.type = VelleVan.Business.EnumComboBoxTypes.OneZero;
+            this.cbFilterInsulation.type = VelleVan.Business.EnumComboBoxTypes.YesNo;
             this.cbFilterInsulation.SelectionChangeCommitted += new System.EventHandler(this.cbFilterValve_SelectionChangeCommitted);
             // 
             // languageLabel1
             // 
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel1.Location = new System.Drawing.Point(518, 15);
             this.languageLabel1.Name = "languageLabel1";
@@ -313,7 +313,7 @@ namespace BrasaNia.Controls
             // label24
             // 
             this.label24.AutoEllipsis = true;
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label24.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label24.Location = new System.Drawing.Point(14, 15);
             this.label24.Name = "label24";
@@ -327,7 +327,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label16.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label16.Location = new System.Drawing.Point(414, 26);
             this.label16.Name = "label16";
@@ -339,7 +339,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label25.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label25.Location = new System.Drawing.Point(117, 15);
             this.label25.Name = "label25";
@@ -352,7 +352,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label26.Location = new System.Drawing.Point(179, 15);
             this.label26.Name = "label26";
@@ -365,7 +365,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label27.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label27.Location = new System.Drawing.Point(282, 15);
             this.label27.Name = "label27";
@@ -379,7 +379,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label29.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label29.Location = new System.Drawing.Point(414, 40);
             this.label29.Name = "label29";
@@ -392,7 +392,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(540, 41);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -403,7 +403,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(348, 66);
             this.label2.Name = "label2";
@@ -416,7 +416,7 @@ namespace BrasaNia.Controls
             // chkPump
             // 
             this.chkPump.AutoSize = true;
-            this.chkPump.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.chkPump.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.chkPump.FlatAppearance.BorderColor = System.Drawing.Color.Black;
             this.chkPump.Font = new System.Drawing.Font("Microsoft Sans Serif", 9.75F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.chkPump.Location = new System.Drawing.Point(420, 11);
@@ -433,7 +433,7 @@ namespace BrasaNia.Controls
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label1.Location = new System.Drawing.Point(348, 10);
             this.label1.Name = "label1";
@@ -446,7 +446,7 @@ namespace BrasaNia.Controls
             // 
             // label11
             // 
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(14, 11);
             this.label11.Name = "label11";
@@ -459,7 +459,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.Location = new System.Drawing.Point(14, 37);
             this.label12.Name = "label12";
@@ -472,7 +472,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(255, 66);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -483,7 +483,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(348, 39);
             this.label18.Name = "label18";
@@ -559,7 +559,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(14, 61);
             this.label13.Name = "label13";
@@ -608,7 +608,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.Valves;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -621,7 +621,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = global::BrasaNia.Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -662,7 +662,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.FlowOutput);
             this.belvozaPanel1.Controls.Add(this.label12);
             this.belvozaPanel1.Controls.Add(this.tbFlowTemp);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(20, 0);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(950, 97);
@@ -672,7 +672,7 @@ namespace BrasaNia.Controls
             // languageLabel4
             // 
             this.languageLabel4.AutoSize = true;
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel4.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel4.Location = new System.Drawing.Point(195, 12);
             this.languageLabel4.Name = "languageLabel4";
@@ -686,7 +686,7 @@ namespace BrasaNia.Controls
             // languageLabel2
             // 
             this.languageLabel2.AutoSize = true;
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel2.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel2.Location = new System.Drawing.Point(196, 38);
             this.languageLabel2.Name = "languageLabel2";
@@ -700,7 +700,7 @@ namespace BrasaNia.Controls
             // languageLabel3
             // 
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel3.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(482, 67);
             this.languageLabel3.Name = "languageLabel3";
@@ -741,7 +741,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.cbFilterValvePressureClass);
             this.belvozaPanel2.Controls.Add(this.label25);
             this.belvozaPanel2.Controls.Add(this.cbFilterValveConnection);
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Big;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel2.Location = new System.Drawing.Point(20, 103);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -756,7 +756,7 @@ namespace BrasaNia.Controls
                         | System.Windows.Forms.AnchorStyles.Right)));
             this.belvozaPanel3.BackColor = System.Drawing.Color.White;
             this.belvozaPanel3.Controls.Add(this.dgvValves);
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel3.Location = new System.Drawing.Point(21, 214);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Size = new System.Drawing.Size(948, 228);
@@ -816,7 +816,7 @@ namespace BrasaNia.Controls
             // 
             // Column2
             // 
-            this.Column2.DataPropertyName = "DN";
+            this.Column2.DataPropertyName = "Dn";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle4;
             this.Column2.HeaderText = "DN";

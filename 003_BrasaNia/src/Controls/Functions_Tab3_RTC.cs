@@ -47,7 +47,7 @@ namespace BrasaNia.Controls
             // Casting SelectedIndex to an enum relies on the combo items (kPa, bar, mbar; l/s,
             // m³/h, l/min) being in the same order as ForceUnit and FlowUnit.
             calcQualityValue.DP = Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), (ForceUnit)this.cbDpUnit.SelectedIndex);
-            calcQualityValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)this.cbFlowUnit.SelectedIndex, FlowUnit.MCubicPerHour);
+            calcQualityValue.Q = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)this.cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
 
             // A non-finite Kv shows "-" and resets the filter's Kv to 0 instead of passing NaN or
             // Infinity on to filtering.
@@ -96,7 +96,7 @@ namespace BrasaNia.Controls
         private void AddCalculatedFlowToArticle()
         {
             // Articles always receives the flow in m³/h, whatever unit is displayed.
-            double aggregatedFlow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.MCubicPerHour);
+            double aggregatedFlow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(aggregatedFlow);
         }
 
@@ -304,7 +304,7 @@ namespace BrasaNia.Controls
 
         private void cbDpUnit_SelectionChangeCommitted(object sender, EventArgs e)
         {
-
+            CalculateQualityValue();
         }
 
         private void cbFlowUnit_SelectionChangeCommitted(object sender, EventArgs e)

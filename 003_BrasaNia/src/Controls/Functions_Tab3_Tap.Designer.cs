@@ -323,7 +323,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(220, 40);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -333,7 +333,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel3
             // 
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel3.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(796, 16);
             this.languageLabel3.Name = "languageLabel3";
@@ -346,7 +346,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel2
             // 
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel2.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel2.Location = new System.Drawing.Point(687, 16);
             this.languageLabel2.Name = "languageLabel2";
@@ -359,7 +359,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel1
             // 
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel1.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel1.Location = new System.Drawing.Point(567, 16);
             this.languageLabel1.Name = "languageLabel1";
@@ -373,7 +373,7 @@ namespace BrasaNia.Controls
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label28.Font = new System.Drawing.Font("Arial", 9F);
             this.label28.Location = new System.Drawing.Point(330, 43);
             this.label28.Name = "label28";
@@ -386,7 +386,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(10, 62);
             this.label2.Name = "label2";
@@ -399,7 +399,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(220, 15);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -410,7 +410,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label29.Font = new System.Drawing.Font("Arial", 9F);
             this.label29.Location = new System.Drawing.Point(379, 43);
             this.label29.Name = "label29";
@@ -422,7 +422,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label27.Font = new System.Drawing.Font("Arial", 9F);
             this.label27.Location = new System.Drawing.Point(223, 16);
             this.label27.Name = "label27";
@@ -435,7 +435,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label26.Font = new System.Drawing.Font("Arial", 9F);
             this.label26.Location = new System.Drawing.Point(140, 16);
             this.label26.Name = "label26";
@@ -448,7 +448,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label25.Font = new System.Drawing.Font("Arial", 9F);
             this.label25.Location = new System.Drawing.Point(84, 16);
             this.label25.Name = "label25";
@@ -461,7 +461,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label24.Font = new System.Drawing.Font("Arial", 9F);
             this.label24.Location = new System.Drawing.Point(5, 26);
             this.label24.Name = "label24";
@@ -475,7 +475,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(10, 37);
             this.label18.Name = "label18";
@@ -567,7 +567,7 @@ namespace BrasaNia.Controls
             // Column2
             // 
             this.Column2.AutoSizeMode = System.Windows.Forms.DataGridViewAutoSizeColumnMode.Fill;
-            this.Column2.DataPropertyName = "DN";
+            this.Column2.DataPropertyName = "Dn";
             dataGridViewCellStyle4.Alignment = System.Windows.Forms.DataGridViewContentAlignment.TopRight;
             this.Column2.DefaultCellStyle = dataGridViewCellStyle4;
             this.Column2.HeaderText = "DN";
@@ -666,7 +666,7 @@ namespace BrasaNia.Controls
             // label16
             // 
             this.label16.AutoSize = true;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label16.Font = new System.Drawing.Font("Arial", 9F);
             this.label16.Location = new System.Drawing.Point(330, 26);
             this.label16.Name = "label16";
@@ -679,7 +679,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(10, 10);
             this.label13.Name = "label13";
@@ -692,7 +692,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -702,7 +702,7 @@ namespace BrasaNia.Controls
             // languageLabel5
             // 
             this.languageLabel5.AutoSize = true;
-            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel5.Location = new System.Drawing.Point(489, 64);
             this.languageLabel5.Margin = new System.Windows.Forms.Padding(0, 0, 3, 0);
@@ -726,7 +726,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel4
             // 
-            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel4.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel4.Location = new System.Drawing.Point(427, 16);
             this.languageLabel4.Name = "languageLabel4";
@@ -775,7 +775,7 @@ namespace BrasaNia.Controls
             // lblTapInfo
             // 
             this.lblTapInfo.AutoSize = true;
-            this.lblTapInfo.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblTapInfo.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblTapInfo.Location = new System.Drawing.Point(3, 120);
             this.lblTapInfo.MaximumSize = new System.Drawing.Size(365, 0);
             this.lblTapInfo.Name = "lblTapInfo";
@@ -803,7 +803,7 @@ namespace BrasaNia.Controls
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label4.Location = new System.Drawing.Point(50, 59);
             this.label4.Name = "label4";
@@ -816,7 +816,7 @@ namespace BrasaNia.Controls
             // label1
             // 
             this.label1.AutoSize = true;
-            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label1.Location = new System.Drawing.Point(50, 84);
             this.label1.Name = "label1";
@@ -830,7 +830,7 @@ namespace BrasaNia.Controls
             // 
             this.rbType1.AutoSize = true;
             this.rbType1.Checked = true;
-            this.rbType1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.rbType1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.rbType1.Location = new System.Drawing.Point(64, 10);
             this.rbType1.Name = "rbType1";
             this.rbType1.Size = new System.Drawing.Size(14, 13);
@@ -862,7 +862,7 @@ namespace BrasaNia.Controls
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(50, 32);
             this.label11.Name = "label11";
@@ -895,7 +895,7 @@ namespace BrasaNia.Controls
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label3.Location = new System.Drawing.Point(46, 30);
             this.label3.Name = "label3";
@@ -908,7 +908,7 @@ namespace BrasaNia.Controls
             // rbType2
             // 
             this.rbType2.AutoSize = true;
-            this.rbType2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.rbType2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.rbType2.Location = new System.Drawing.Point(67, 10);
             this.rbType2.Name = "rbType2";
             this.rbType2.Size = new System.Drawing.Size(14, 13);
@@ -930,7 +930,7 @@ namespace BrasaNia.Controls
             // btnFlowCancel
             // 
             this.btnFlowCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCancel.BackgroundImage")));
-            this.btnFlowCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowCancel.Location = new System.Drawing.Point(187, 173);
             this.btnFlowCancel.Name = "btnFlowCancel";
@@ -945,7 +945,7 @@ namespace BrasaNia.Controls
             // btnFlowOK
             // 
             this.btnFlowOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowOK.BackgroundImage")));
-            this.btnFlowOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowOK.Location = new System.Drawing.Point(118, 173);
             this.btnFlowOK.Name = "btnFlowOK";
@@ -960,7 +960,7 @@ namespace BrasaNia.Controls
             // btnFlowCalculate
             // 
             this.btnFlowCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCalculate.BackgroundImage")));
-            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowCalculate.Image = Images.calculator;
             this.btnFlowCalculate.Location = new System.Drawing.Point(71, 9);
@@ -989,7 +989,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -1023,7 +1023,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.cbDpUnit);
             this.belvozaPanel1.Controls.Add(this.label2);
             this.belvozaPanel1.Controls.Add(this.lblFlowUnitConverted);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(23, 2);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(952, 89);
@@ -1033,7 +1033,7 @@ namespace BrasaNia.Controls
             // languageLabel6
             // 
             this.languageLabel6.AutoSize = true;
-            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel6.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel6.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel6.Location = new System.Drawing.Point(161, 63);
             this.languageLabel6.Name = "languageLabel6";
@@ -1083,7 +1083,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.label25);
             this.belvozaPanel2.Controls.Add(this.cbFilterValveConnection);
             this.belvozaPanel2.Controls.Add(this.cbFilterValveSurfacePlating);
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Large;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel2.Location = new System.Drawing.Point(23, 96);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -1098,7 +1098,7 @@ namespace BrasaNia.Controls
             | System.Windows.Forms.AnchorStyles.Right)));
             this.belvozaPanel3.BackColor = System.Drawing.Color.White;
             this.belvozaPanel3.Controls.Add(this.dgvValves);
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel3.Location = new System.Drawing.Point(23, 203);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Size = new System.Drawing.Size(952, 244);

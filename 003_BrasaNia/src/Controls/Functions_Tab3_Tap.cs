@@ -9,7 +9,6 @@ using VelleVan.Business;
 using VelleVan.Business.Calculate;
 using VelleVan.Business.Filter;
 using VelleVan.Business.Helpers;
-using VelleVan.Business.Language;
 using VelleVan.UI.Windows;
 using System.Reflection;
 using System.ComponentModel;
@@ -74,7 +73,7 @@ namespace BrasaNia.Controls
             QualityValue Value = new QualityValue();
 
             Value.DP = Converters.ConvertForceToKiloPascal(dP, (ForceUnit)cbDpUnit.SelectedIndex);
-            Value.Q = Converters.ConvertFlowUnit(Flow, (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3H);
+            Value.Q = Converters.ConvertFlowUnit(Flow, (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             if (!double.IsInfinity(Value.Kv) && !double.IsNaN(Value.Kv))
             {
                 tbQualityValue.Text = Value.Kv.ToString();
@@ -142,7 +141,7 @@ namespace BrasaNia.Controls
 
         private void AddCalculatedFlowToArticle()
         {
-            var Flow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3H);
+            var Flow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(Flow);
         }
 

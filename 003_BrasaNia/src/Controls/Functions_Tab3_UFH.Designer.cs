@@ -269,7 +269,7 @@ namespace BrasaNia.Controls
             // label4
             // 
             this.label4.AutoSize = true;
-            this.label4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label4.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label4.Location = new System.Drawing.Point(6, 8);
             this.label4.Name = "label4";
@@ -282,7 +282,7 @@ namespace BrasaNia.Controls
             // label3
             // 
             this.label3.AutoSize = true;
-            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label3.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label3.Location = new System.Drawing.Point(205, 8);
             this.label3.Name = "label3";
@@ -304,7 +304,7 @@ namespace BrasaNia.Controls
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label19.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label19.Location = new System.Drawing.Point(264, 69);
             this.label19.Name = "label19";
@@ -328,7 +328,7 @@ namespace BrasaNia.Controls
             // btnFlowCancel
             // 
             this.btnFlowCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCancel.BackgroundImage")));
-            this.btnFlowCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowCancel.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowCancel.Location = new System.Drawing.Point(155, 111);
             this.btnFlowCancel.Name = "btnFlowCancel";
@@ -343,7 +343,7 @@ namespace BrasaNia.Controls
             // btnFlowOK
             // 
             this.btnFlowOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowOK.BackgroundImage")));
-            this.btnFlowOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowOK.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowOK.Location = new System.Drawing.Point(86, 111);
             this.btnFlowOK.Name = "btnFlowOK";
@@ -375,7 +375,7 @@ namespace BrasaNia.Controls
             // label17
             // 
             this.label17.AutoSize = true;
-            this.label17.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label17.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label17.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label17.Location = new System.Drawing.Point(6, 69);
             this.label17.Name = "label17";
@@ -388,7 +388,7 @@ namespace BrasaNia.Controls
             // label11
             // 
             this.label11.AutoSize = true;
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label11.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label11.Location = new System.Drawing.Point(134, 8);
             this.label11.Name = "label11";
@@ -419,7 +419,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label12.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label12.Location = new System.Drawing.Point(6, 37);
             this.label12.Name = "label12";
@@ -471,7 +471,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(223, 42);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -481,7 +481,7 @@ namespace BrasaNia.Controls
             // 
             // languageLabel1
             // 
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.languageLabel1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.languageLabel1.Location = new System.Drawing.Point(609, 19);
             this.languageLabel1.Name = "languageLabel1";
@@ -494,7 +494,7 @@ namespace BrasaNia.Controls
             // 
             // label1
             // 
-            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label1.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label1.Location = new System.Drawing.Point(450, 19);
             this.label1.Name = "label1";
@@ -508,7 +508,7 @@ namespace BrasaNia.Controls
             // label28
             // 
             this.label28.AutoSize = true;
-            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label28.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label28.Location = new System.Drawing.Point(350, 36);
             this.label28.Name = "label28";
@@ -521,7 +521,7 @@ namespace BrasaNia.Controls
             // label5
             // 
             this.label5.AutoSize = true;
-            this.label5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label5.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label5.Location = new System.Drawing.Point(350, 19);
             this.label5.Name = "label5";
@@ -534,7 +534,7 @@ namespace BrasaNia.Controls
             // btnFlowCalculate
             // 
             this.btnFlowCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCalculate.BackgroundImage")));
-            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
             this.btnFlowCalculate.Image = global::BrasaNia.Images.calculator;
             this.btnFlowCalculate.Location = new System.Drawing.Point(71, 12);
@@ -551,7 +551,7 @@ namespace BrasaNia.Controls
             // label2
             // 
             this.label2.AutoSize = true;
-            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label2.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label2.Location = new System.Drawing.Point(10, 70);
             this.label2.Name = "label2";
@@ -564,7 +564,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(223, 15);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(0, 13);
@@ -575,7 +575,7 @@ namespace BrasaNia.Controls
             // label29
             // 
             this.label29.AutoSize = true;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label29.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label29.Location = new System.Drawing.Point(398, 36);
             this.label29.Name = "label29";
@@ -587,7 +587,7 @@ namespace BrasaNia.Controls
             // 
             // label27
             // 
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label27.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label27.Location = new System.Drawing.Point(243, 19);
             this.label27.Name = "label27";
@@ -600,7 +600,7 @@ namespace BrasaNia.Controls
             // 
             // label26
             // 
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label26.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label26.Location = new System.Drawing.Point(145, 19);
             this.label26.Name = "label26";
@@ -613,7 +613,7 @@ namespace BrasaNia.Controls
             // 
             // label25
             // 
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label25.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label25.Location = new System.Drawing.Point(89, 19);
             this.label25.Name = "label25";
@@ -626,7 +626,7 @@ namespace BrasaNia.Controls
             // 
             // label24
             // 
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label24.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label24.Location = new System.Drawing.Point(10, 19);
             this.label24.Name = "label24";
@@ -640,7 +640,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label18.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label18.Location = new System.Drawing.Point(10, 43);
             this.label18.Name = "label18";
@@ -829,7 +829,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label13.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label13.Location = new System.Drawing.Point(10, 13);
             this.label13.Name = "label13";
@@ -851,7 +851,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.None;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -864,7 +864,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.btnAddToList.Image = global::BrasaNia.Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
@@ -897,7 +897,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.tbQualityValue);
             this.belvozaPanel1.Controls.Add(this.btnFlowCalculate);
             this.belvozaPanel1.Controls.Add(this.tbDP);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel1.Location = new System.Drawing.Point(30, 4);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Size = new System.Drawing.Size(938, 101);
@@ -938,7 +938,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.label1);
             this.belvozaPanel2.Controls.Add(this.label26);
             this.belvozaPanel2.Controls.Add(this.label24);
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Large;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel2.Location = new System.Drawing.Point(30, 111);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -953,7 +953,7 @@ namespace BrasaNia.Controls
             | System.Windows.Forms.AnchorStyles.Right)));
             this.belvozaPanel3.BackColor = System.Drawing.Color.White;
             this.belvozaPanel3.Controls.Add(this.dgvValves);
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel3.Location = new System.Drawing.Point(30, 216);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Size = new System.Drawing.Size(938, 234);

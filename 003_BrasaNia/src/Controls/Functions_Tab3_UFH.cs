@@ -43,7 +43,7 @@ namespace BrasaNia.Controls
             // The unit casts rely on the combo item order matching the ForceUnit and FlowUnit
             // order.
             function.DP = VelleVan.Business.Helpers.Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), ((ForceUnit)cbDpUnit.SelectedIndex));
-            function.Q = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), ((FlowUnit)cbFlowUnit.SelectedIndex), FlowUnit.m3_h);
+            function.Q = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), ((FlowUnit)cbFlowUnit.SelectedIndex), FlowUnit.CubicMeterPerHour);
 
             // A non-finite Kv shows as "-" and sets the filter value to 0.
             if (!Double.IsInfinity(function.Kv) && !Double.IsNaN(function.Kv))
@@ -73,7 +73,7 @@ namespace BrasaNia.Controls
             // clearing tbFlow recalculates with an empty flow.
             if (tbFlowOutputArea.Text.Length > 0 && tbFlowOutputArea2.Text.Length > 0 && tbFlowTemp.Text.Length > 0)
             {
-                flowFunction.Cp = VelleVan.Business.Calculate.SpecificHeat.Calculate(VelleVan.Business.SpecificHeat.Water, 0);
+                flowFunction.Cp = VelleVan.Business.Calculate.SpecificHeat.Calculate((VelleVan.Business.SpecificHeat)cbFlowMedium.SelectedIndex, Converters.StringToDouble(FlowMediumPersent.Text));
                 flowFunction.density = 1;
                 // The first box is the area in m² and the second the output in W/m², so this gives
                 // kW. Example: 50 m² × 80 W/m² = 4000 W, which becomes 4.
@@ -103,7 +103,7 @@ namespace BrasaNia.Controls
 
         private void AddCalculatedFlowToArticle()
         {
-            double flow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), ((FlowUnit)cbFlowUnit.SelectedIndex), FlowUnit.m3_h);
+            double flow = Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), ((FlowUnit)cbFlowUnit.SelectedIndex), FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(flow);
         }
 

@@ -203,7 +203,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel2.Controls.Add(this.label18);
             this.belvozaPanel2.Controls.Add(this.cbValveType);
             this.belvozaPanel2.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel2.Location = new System.Drawing.Point(3, 3);
             this.belvozaPanel2.Name = "belvozaPanel2";
             this.belvozaPanel2.Size = new System.Drawing.Size(561, 144);
@@ -213,7 +213,7 @@ namespace BrasaNia.Controls
             // languageLabel3
             // 
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel3.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(169, 104);
             this.languageLabel3.Name = "languageLabel3";
@@ -239,7 +239,7 @@ namespace BrasaNia.Controls
             // label13
             // 
             this.label13.AutoSize = true;
-            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label13.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label13.Font = new System.Drawing.Font("Arial", 9F);
             this.label13.Location = new System.Drawing.Point(16, 48);
             this.label13.Name = "label13";
@@ -252,7 +252,7 @@ namespace BrasaNia.Controls
             // label20
             // 
             this.label20.AutoSize = true;
-            this.label20.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label20.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label20.Font = new System.Drawing.Font("Arial", 9F);
             this.label20.Location = new System.Drawing.Point(16, 103);
             this.label20.Name = "label20";
@@ -265,9 +265,9 @@ namespace BrasaNia.Controls
             // btnFlowCalculate
             // 
             this.btnFlowCalculate.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCalculate.BackgroundImage")));
-            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnFlowCalculate.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnFlowCalculate.FlatStyle = System.Windows.Forms.FlatStyle.Flat;
-            this.btnFlowCalculate.Image = global::BrasaNia.Controls.Images.calculator;
+            this.btnFlowCalculate.Image = global::BrasaNia.Images.calculator;
             this.btnFlowCalculate.Location = new System.Drawing.Point(82, 45);
             this.btnFlowCalculate.Margin = new System.Windows.Forms.Padding(0);
             this.btnFlowCalculate.Name = "btnFlowCalculate";
@@ -292,7 +292,7 @@ namespace BrasaNia.Controls
             // lblForceUnitConverted
             // 
             this.lblForceUnitConverted.AutoSize = true;
-            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblForceUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblForceUnitConverted.Location = new System.Drawing.Point(228, 78);
             this.lblForceUnitConverted.Name = "lblForceUnitConverted";
             this.lblForceUnitConverted.Size = new System.Drawing.Size(13, 13);
@@ -304,7 +304,7 @@ namespace BrasaNia.Controls
             // lblValveType
             // 
             this.lblValveType.AutoSize = true;
-            this.lblValveType.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.lblValveType.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblValveType.Font = new System.Drawing.Font("Arial", 9F);
             this.lblValveType.Location = new System.Drawing.Point(16, 21);
             this.lblValveType.Name = "lblValveType";
@@ -327,7 +327,7 @@ namespace BrasaNia.Controls
             // lblFlowUnitConverted
             // 
             this.lblFlowUnitConverted.AutoSize = true;
-            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblFlowUnitConverted.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblFlowUnitConverted.Location = new System.Drawing.Point(228, 51);
             this.lblFlowUnitConverted.Name = "lblFlowUnitConverted";
             this.lblFlowUnitConverted.Size = new System.Drawing.Size(13, 13);
@@ -386,7 +386,7 @@ namespace BrasaNia.Controls
             // lblQvBest
             // 
             this.lblQvBest.AutoSize = true;
-            this.lblQvBest.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblQvBest.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.lblQvBest.Location = new System.Drawing.Point(166, 101);
             this.lblQvBest.Name = "lblQvBest";
             this.lblQvBest.Size = new System.Drawing.Size(0, 13);
@@ -398,7 +398,7 @@ namespace BrasaNia.Controls
             // label18
             // 
             this.label18.AutoSize = true;
-            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label18.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label18.Font = new System.Drawing.Font("Arial", 9F);
             this.label18.Location = new System.Drawing.Point(16, 76);
             this.label18.Name = "label18";
@@ -430,7 +430,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel4.BackColor = System.Drawing.Color.White;
             this.belvozaPanel4.Controls.Add(this.dgvActuators);
             this.belvozaPanel4.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel4.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel4.Location = new System.Drawing.Point(574, 243);
             this.belvozaPanel4.Margin = new System.Windows.Forms.Padding(7, 3, 3, 3);
             this.belvozaPanel4.Name = "belvozaPanel4";
@@ -509,7 +509,7 @@ namespace BrasaNia.Controls
             // HasCable
             // 
             this.HasCable.DataPropertyName = "HasCable";
-            this.HasCable.DefaultCategoryImage = VelleVan.Business.ArticleCategory.ControlValve;
+            this.HasCable.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.HasCable.HeaderText = "Cable";
             this.HasCable.Name = "HasCable";
             this.HasCable.ReadOnly = true;
@@ -554,7 +554,7 @@ namespace BrasaNia.Controls
             // colAuxSwitch
             // 
             this.colAuxSwitch.DataPropertyName = "HasAuxSwitch";
-            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.ControlValve;
+            this.colAuxSwitch.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.colAuxSwitch.HeaderText = "Aux switch";
             this.colAuxSwitch.Name = "colAuxSwitch";
             this.colAuxSwitch.ReadOnly = true;
@@ -580,7 +580,7 @@ namespace BrasaNia.Controls
             // colTD1pdf
             // 
             this.colTD1pdf.HeaderText = "";
-            this.colTD1pdf.Image = global::BrasaNia.Controls.Images.img_pdf;
+            this.colTD1pdf.Image = global::BrasaNia.Images.img_pdf;
             this.colTD1pdf.Name = "pdf2";
             this.colTD1pdf.ReadOnly = true;
             this.colTD1pdf.ToolTipTextId = 2236;
@@ -590,7 +590,7 @@ namespace BrasaNia.Controls
             // 
             this.view2.FillWeight = 30F;
             this.view2.HeaderText = "";
-            this.view2.Image = global::BrasaNia.Controls.Images.view;
+            this.view2.Image = global::BrasaNia.Images.view;
             this.view2.Name = "view2";
             this.view2.ReadOnly = true;
             this.view2.Width = 30;
@@ -609,7 +609,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel1.Controls.Add(this.cbFilterActuatorRunningTime);
             this.belvozaPanel1.Controls.Add(this.label33);
             this.belvozaPanel1.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Big;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel1.Location = new System.Drawing.Point(574, 153);
             this.belvozaPanel1.Margin = new System.Windows.Forms.Padding(7, 3, 3, 3);
             this.belvozaPanel1.Name = "belvozaPanel1";
@@ -630,7 +630,7 @@ namespace BrasaNia.Controls
             this.cbFilterActuatorAuxSwitch.Size = new System.Drawing.Size(72, 23);
             this.cbFilterActuatorAuxSwitch.TabIndex = 217;
             this.cbFilterActuatorAuxSwitch.ToolTipTextId = 0;
-            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.boolYesNo;
+            this.cbFilterActuatorAuxSwitch.type = VelleVan.Business.EnumComboBoxTypes.YesNo;
             this.cbFilterActuatorAuxSwitch.SelectionChangeCommitted += new System.EventHandler(this.cbFilterActuator_SelectionChangeCommitted);
             // 
             // cbFilterActuatorVoltage
@@ -651,7 +651,7 @@ namespace BrasaNia.Controls
             // label32
             // 
             this.label32.BackColor = System.Drawing.Color.White;
-            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label32.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label32.Font = new System.Drawing.Font("Arial", 9F);
             this.label32.Location = new System.Drawing.Point(213, 18);
             this.label32.Name = "label32";
@@ -665,7 +665,7 @@ namespace BrasaNia.Controls
             // label30
             // 
             this.label30.BackColor = System.Drawing.Color.White;
-            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label30.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label30.Font = new System.Drawing.Font("Arial", 9F);
             this.label30.Location = new System.Drawing.Point(68, 18);
             this.label30.Name = "label30";
@@ -679,7 +679,7 @@ namespace BrasaNia.Controls
             // label31
             // 
             this.label31.BackColor = System.Drawing.Color.White;
-            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label31.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label31.Font = new System.Drawing.Font("Arial", 9F);
             this.label31.Location = new System.Drawing.Point(157, 18);
             this.label31.Name = "label31";
@@ -708,7 +708,7 @@ namespace BrasaNia.Controls
             // label15
             // 
             this.label15.BackColor = System.Drawing.Color.White;
-            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label15.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label15.Font = new System.Drawing.Font("Arial", 9F);
             this.label15.Location = new System.Drawing.Point(10, 18);
             this.label15.Name = "label15";
@@ -752,7 +752,7 @@ namespace BrasaNia.Controls
             // label33
             // 
             this.label33.BackColor = System.Drawing.Color.White;
-            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label33.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label33.Font = new System.Drawing.Font("Arial", 9F);
             this.label33.Location = new System.Drawing.Point(292, 18);
             this.label33.Name = "label33";
@@ -775,7 +775,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel5.BackColor = System.Drawing.Color.White;
             this.belvozaPanel5.Controls.Add(this.dgvValves);
             this.belvozaPanel5.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.belvozaPanel5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.belvozaPanel5.Location = new System.Drawing.Point(3, 243);
             this.belvozaPanel5.Name = "belvozaPanel5";
             this.belvozaPanel5.Size = new System.Drawing.Size(561, 478);
@@ -849,7 +849,7 @@ namespace BrasaNia.Controls
             // colType
             // 
             this.colType.DataPropertyName = "CategoryId";
-            this.colType.DefaultCategoryImage = VelleVan.Business.ArticleCategory.ControlValve;
+            this.colType.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.colType.HeaderText = "T";
             this.colType.Name = "Category";
             this.colType.ReadOnly = true;
@@ -892,7 +892,7 @@ namespace BrasaNia.Controls
             // H
             // 
             this.H.DataPropertyName = "MixedConnections";
-            this.H.DefaultCategoryImage = VelleVan.Business.ArticleCategory.ControlValve;
+            this.H.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.H.FillWeight = 30F;
             this.H.HeaderText = "M";
             this.H.Name = "MixedConnections";
@@ -966,7 +966,7 @@ namespace BrasaNia.Controls
             // colTD1
             // 
             this.colTD1.HeaderText = "";
-            this.colTD1.Image = global::BrasaNia.Controls.Images.img_pdf;
+            this.colTD1.Image = global::BrasaNia.Images.img_pdf;
             this.colTD1.Name = "pdf";
             this.colTD1.ReadOnly = true;
             this.colTD1.ToolTipText = "Open pdf";
@@ -976,7 +976,7 @@ namespace BrasaNia.Controls
             // colView
             // 
             this.colView.HeaderText = "";
-            this.colView.Image = global::BrasaNia.Controls.Images.view;
+            this.colView.Image = global::BrasaNia.Images.view;
             this.colView.Name = "view";
             this.colView.ReadOnly = true;
             this.colView.ToolTipTextId = 2224;
@@ -1003,7 +1003,7 @@ namespace BrasaNia.Controls
             this.belvozaPanel3.Controls.Add(this.label26);
             this.belvozaPanel3.Controls.Add(this.lblFilterValveCable);
             this.belvozaPanel3.Dock = System.Windows.Forms.DockStyle.Fill;
-            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Big;
+            this.belvozaPanel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel3.Location = new System.Drawing.Point(3, 153);
             this.belvozaPanel3.Name = "belvozaPanel3";
             this.belvozaPanel3.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -1028,13 +1028,13 @@ namespace BrasaNia.Controls
             this.cbValveTypeFilter.Size = new System.Drawing.Size(77, 23);
             this.cbValveTypeFilter.TabIndex = 117;
             this.cbValveTypeFilter.ToolTipTextId = 0;
-            this.cbValveTypeFilter.type = VelleVan.Business.EnumComboBoxTypes.ValveType;
+            this.cbValveTypeFilter.type = VelleVan.Business.EnumComboBoxTypes.ValveTypeFilter;
             this.cbValveTypeFilter.SelectionChangeCommitted += new System.EventHandler(this.cbValveTypeFilter_SelectionChangeCommitted);
             // 
             // lbValveType
             // 
             this.lbValveType.BackColor = System.Drawing.Color.White;
-            this.lbValveType.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.lbValveType.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lbValveType.Font = new System.Drawing.Font("Arial", 9F);
             this.lbValveType.Location = new System.Drawing.Point(461, 19);
             this.lbValveType.Name = "lbValveType";
@@ -1057,7 +1057,7 @@ namespace BrasaNia.Controls
             this.cbFilterValveCable.Size = new System.Drawing.Size(77, 23);
             this.cbFilterValveCable.TabIndex = 110;
             this.cbFilterValveCable.ToolTipTextId = 0;
-            this.cbFilterValveCable.type = VelleVan.Business.EnumComboBoxTypes.valveCable;
+            this.cbFilterValveCable.type = VelleVan.Business.EnumComboBoxTypes.Cable;
             this.cbFilterValveCable.Visible = false;
             this.cbFilterValveCable.SelectionChangeCommitted += new System.EventHandler(this.cbFilterValve_SelectionChangeCommitted);
             // 
@@ -1109,7 +1109,7 @@ namespace BrasaNia.Controls
             // label24
             // 
             this.label24.BackColor = System.Drawing.Color.White;
-            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label24.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label24.Font = new System.Drawing.Font("Arial", 9F);
             this.label24.Location = new System.Drawing.Point(16, 18);
             this.label24.Name = "label24";
@@ -1139,7 +1139,7 @@ namespace BrasaNia.Controls
             // 
             this.label16.AutoSize = true;
             this.label16.BackColor = System.Drawing.Color.White;
-            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label16.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label16.Font = new System.Drawing.Font("Arial", 9F);
             this.label16.Location = new System.Drawing.Point(356, 18);
             this.label16.Name = "label16";
@@ -1182,7 +1182,7 @@ namespace BrasaNia.Controls
             // label25
             // 
             this.label25.BackColor = System.Drawing.Color.White;
-            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label25.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label25.Font = new System.Drawing.Font("Arial", 9F);
             this.label25.Location = new System.Drawing.Point(96, 18);
             this.label25.Name = "label25";
@@ -1196,7 +1196,7 @@ namespace BrasaNia.Controls
             // label27
             // 
             this.label27.BackColor = System.Drawing.Color.White;
-            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label27.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label27.Font = new System.Drawing.Font("Arial", 9F);
             this.label27.Location = new System.Drawing.Point(249, 18);
             this.label27.Name = "label27";
@@ -1211,7 +1211,7 @@ namespace BrasaNia.Controls
             // 
             this.label28.AutoSize = true;
             this.label28.BackColor = System.Drawing.Color.White;
-            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label28.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label28.Font = new System.Drawing.Font("Arial", 9F);
             this.label28.Location = new System.Drawing.Point(356, 33);
             this.label28.Name = "label28";
@@ -1225,7 +1225,7 @@ namespace BrasaNia.Controls
             // 
             this.label29.AutoSize = true;
             this.label29.BackColor = System.Drawing.Color.White;
-            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label29.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label29.Font = new System.Drawing.Font("Arial", 9F);
             this.label29.Location = new System.Drawing.Point(408, 33);
             this.label29.Name = "label29";
@@ -1238,7 +1238,7 @@ namespace BrasaNia.Controls
             // label26
             // 
             this.label26.BackColor = System.Drawing.Color.White;
-            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label26.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label26.Font = new System.Drawing.Font("Arial", 9F);
             this.label26.Location = new System.Drawing.Point(150, 18);
             this.label26.Name = "label26";
@@ -1252,7 +1252,7 @@ namespace BrasaNia.Controls
             // lblFilterValveCable
             // 
             this.lblFilterValveCable.BackColor = System.Drawing.Color.White;
-            this.lblFilterValveCable.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.lblFilterValveCable.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblFilterValveCable.Font = new System.Drawing.Font("Arial", 9F);
             this.lblFilterValveCable.Location = new System.Drawing.Point(544, 19);
             this.lblFilterValveCable.Name = "lblFilterValveCable";
@@ -1266,7 +1266,7 @@ namespace BrasaNia.Controls
             // 
             // pnlFlowCalculate
             // 
-            this.pnlFlowCalculate.BackgroundImage = global::BrasaNia.Controls.Images.belvoza_bg;
+            this.pnlFlowCalculate.BackgroundImage = global::BrasaNia.Images.belvoza_bg;
             this.pnlFlowCalculate.BorderStyle = System.Windows.Forms.BorderStyle.FixedSingle;
             this.pnlFlowCalculate.Controls.Add(this.label14);
             this.pnlFlowCalculate.Controls.Add(this.label35);
@@ -1289,7 +1289,7 @@ namespace BrasaNia.Controls
             // label14
             // 
             this.label14.AutoSize = true;
-            this.label14.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label14.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label14.Font = new System.Drawing.Font("Arial", 9F);
             this.label14.Location = new System.Drawing.Point(161, 8);
             this.label14.Name = "languageLabel1";
@@ -1303,7 +1303,7 @@ namespace BrasaNia.Controls
             // label35
             // 
             this.label35.AutoSize = true;
-            this.label35.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label35.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label35.Font = new System.Drawing.Font("Arial", 9F);
             this.label35.Location = new System.Drawing.Point(161, 37);
             this.label35.Name = "languageLabel2";
@@ -1326,13 +1326,13 @@ namespace BrasaNia.Controls
             this.cbFlowMedium.Size = new System.Drawing.Size(125, 23);
             this.cbFlowMedium.TabIndex = 61;
             this.cbFlowMedium.ToolTipTextId = 0;
-            this.cbFlowMedium.type = VelleVan.Business.EnumComboBoxTypes.medium;
+            this.cbFlowMedium.type = VelleVan.Business.EnumComboBoxTypes.Medium;
             this.cbFlowMedium.SelectedIndexChanged += new System.EventHandler(this.cbFlowMedium_SelectedIndexChanged);
             // 
             // label19
             // 
             this.label19.AutoSize = true;
-            this.label19.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label19.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.label19.Font = new System.Drawing.Font("Microsoft Sans Serif", 10F, System.Drawing.FontStyle.Regular, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
             this.label19.Location = new System.Drawing.Point(273, 69);
             this.label19.Name = "label19";
@@ -1356,7 +1356,7 @@ namespace BrasaNia.Controls
             // btnFlowCancel
             // 
             this.btnFlowCancel.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowCancel.BackgroundImage")));
-            this.btnFlowCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Median;
+            this.btnFlowCancel.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Button;
             this.btnFlowCancel.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.btnFlowCancel.Location = new System.Drawing.Point(155, 111);
             this.btnFlowCancel.Name = "btnFlowCancel";
@@ -1371,7 +1371,7 @@ namespace BrasaNia.Controls
             // btnFlowOK
             // 
             this.btnFlowOK.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnFlowOK.BackgroundImage")));
-            this.btnFlowOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Median;
+            this.btnFlowOK.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Button;
             this.btnFlowOK.Font = new System.Drawing.Font("Arial", 9F, System.Drawing.FontStyle.Bold);
             this.btnFlowOK.Location = new System.Drawing.Point(86, 111);
             this.btnFlowOK.Name = "btnFlowOK";
@@ -1386,7 +1386,7 @@ namespace BrasaNia.Controls
             // label17
             // 
             this.label17.AutoSize = true;
-            this.label17.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label17.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label17.Font = new System.Drawing.Font("Arial", 9F);
             this.label17.Location = new System.Drawing.Point(6, 68);
             this.label17.Name = "label17";
@@ -1398,7 +1398,7 @@ namespace BrasaNia.Controls
             // 
             // label11
             // 
-            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label11.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label11.Font = new System.Drawing.Font("Arial", 9F);
             this.label11.Location = new System.Drawing.Point(6, 8);
             this.label11.Name = "label11";
@@ -1429,7 +1429,7 @@ namespace BrasaNia.Controls
             // label12
             // 
             this.label12.AutoSize = true;
-            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Small;
+            this.label12.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label12.Font = new System.Drawing.Font("Arial", 9F);
             this.label12.Location = new System.Drawing.Point(6, 37);
             this.label12.Name = "label12";
@@ -1442,7 +1442,7 @@ namespace BrasaNia.Controls
             // pictureBox1
             // 
             this.pictureBox1.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox1.Image = global::BrasaNia.Controls.Images.step_A;
+            this.pictureBox1.Image = global::BrasaNia.Images.step_A;
             this.pictureBox1.Location = new System.Drawing.Point(1, 18);
             this.pictureBox1.Name = "pictureBox1";
             this.pictureBox1.Size = new System.Drawing.Size(24, 24);
@@ -1452,7 +1452,7 @@ namespace BrasaNia.Controls
             // pictureBox3
             // 
             this.pictureBox3.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox3.Image = global::BrasaNia.Controls.Images.step_B;
+            this.pictureBox3.Image = global::BrasaNia.Images.step_B;
             this.pictureBox3.Location = new System.Drawing.Point(1, 170);
             this.pictureBox3.Name = "pictureBox3";
             this.pictureBox3.Size = new System.Drawing.Size(24, 24);
@@ -1462,7 +1462,7 @@ namespace BrasaNia.Controls
             // pictureBox2
             // 
             this.pictureBox2.BackColor = System.Drawing.Color.Transparent;
-            this.pictureBox2.BackgroundImage = global::BrasaNia.Controls.Images.step_C;
+            this.pictureBox2.BackgroundImage = global::BrasaNia.Images.step_C;
             this.pictureBox2.BackgroundImageLayout = System.Windows.Forms.ImageLayout.None;
             this.pictureBox2.Location = new System.Drawing.Point(1, 259);
             this.pictureBox2.Name = "pictureBox2";
@@ -1476,9 +1476,9 @@ namespace BrasaNia.Controls
             this.btnAddToList.AutoSize = true;
             this.btnAddToList.BackgroundImage = ((System.Drawing.Image)(resources.GetObject("btnAddToList.BackgroundImage")));
             this.btnAddToList.Cursor = System.Windows.Forms.Cursors.Hand;
-            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.btnAddToList.BelvozaFontSize = VelleVan.Business.EnumFontSizes.NotSet;
             this.btnAddToList.Font = new System.Drawing.Font("Microsoft Sans Serif", 8.25F, System.Drawing.FontStyle.Bold, System.Drawing.GraphicsUnit.Point, ((byte)(0)));
-            this.btnAddToList.Image = global::BrasaNia.Controls.Images.notebook_add;
+            this.btnAddToList.Image = global::BrasaNia.Images.notebook_add;
             this.btnAddToList.ImageAlign = System.Drawing.ContentAlignment.MiddleLeft;
             this.btnAddToList.Location = new System.Drawing.Point(865, 731);
             this.btnAddToList.Name = "btnAddToList";
@@ -1495,7 +1495,7 @@ namespace BrasaNia.Controls
             // categoryImageColumn1
             // 
             this.categoryImageColumn1.DataPropertyName = "CategoryId";
-            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.ControlValve;
+            this.categoryImageColumn1.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
             this.categoryImageColumn1.HeaderText = "T";
             this.categoryImageColumn1.Name = "categoryImageColumn1";
             this.categoryImageColumn1.Resizable = System.Windows.Forms.DataGridViewTriState.False;
@@ -1505,7 +1505,7 @@ namespace BrasaNia.Controls
             // languageDataGridViewImageColumn1
             // 
             this.languageDataGridViewImageColumn1.HeaderText = "";
-            this.languageDataGridViewImageColumn1.Image = global::BrasaNia.Controls.Images.img_pdf;
+            this.languageDataGridViewImageColumn1.Image = global::BrasaNia.Images.img_pdf;
             this.languageDataGridViewImageColumn1.Name = "languageDataGridViewImageColumn1";
             this.languageDataGridViewImageColumn1.ReadOnly = true;
             this.languageDataGridViewImageColumn1.ToolTipText = "Open pdf";
@@ -1516,7 +1516,7 @@ namespace BrasaNia.Controls
             // 
             this.dataGridViewImageColumn1.FillWeight = 30F;
             this.dataGridViewImageColumn1.HeaderText = "";
-            this.dataGridViewImageColumn1.Image = global::BrasaNia.Controls.Images.notebook_add;
+            this.dataGridViewImageColumn1.Image = global::BrasaNia.Images.notebook_add;
             this.dataGridViewImageColumn1.Name = "dataGridViewImageColumn1";
             this.dataGridViewImageColumn1.ReadOnly = true;
             this.dataGridViewImageColumn1.ToolTipText = "Add to shopping list";
@@ -1525,7 +1525,7 @@ namespace BrasaNia.Controls
             // languageDataGridViewImageColumn2
             // 
             this.languageDataGridViewImageColumn2.HeaderText = "";
-            this.languageDataGridViewImageColumn2.Image = global::BrasaNia.Controls.Images.view;
+            this.languageDataGridViewImageColumn2.Image = global::BrasaNia.Images.view;
             this.languageDataGridViewImageColumn2.Name = "languageDataGridViewImageColumn2";
             this.languageDataGridViewImageColumn2.ReadOnly = true;
             this.languageDataGridViewImageColumn2.ToolTipText = "Open pdf";
@@ -1535,7 +1535,7 @@ namespace BrasaNia.Controls
             // languageDataGridViewImageColumn3
             // 
             this.languageDataGridViewImageColumn3.HeaderText = "";
-            this.languageDataGridViewImageColumn3.Image = global::BrasaNia.Controls.Images.img_pdf;
+            this.languageDataGridViewImageColumn3.Image = global::BrasaNia.Images.img_pdf;
             this.languageDataGridViewImageColumn3.Name = "languageDataGridViewImageColumn3";
             this.languageDataGridViewImageColumn3.ReadOnly = true;
             this.languageDataGridViewImageColumn3.ToolTipTextId = 2236;
@@ -1544,7 +1544,7 @@ namespace BrasaNia.Controls
             // dataGridViewImageColumn2
             // 
             this.dataGridViewImageColumn2.HeaderText = "";
-            this.dataGridViewImageColumn2.Image = global::BrasaNia.Controls.Images.notebook_add;
+            this.dataGridViewImageColumn2.Image = global::BrasaNia.Images.notebook_add;
             this.dataGridViewImageColumn2.ImageLayout = System.Windows.Forms.DataGridViewImageCellLayout.Zoom;
             this.dataGridViewImageColumn2.Name = "dataGridViewImageColumn2";
             this.dataGridViewImageColumn2.ReadOnly = true;
@@ -1554,7 +1554,7 @@ namespace BrasaNia.Controls
             // dataGridViewImageColumn3
             // 
             this.dataGridViewImageColumn3.HeaderText = "";
-            this.dataGridViewImageColumn3.Image = global::BrasaNia.Controls.Images.notebook_add;
+            this.dataGridViewImageColumn3.Image = global::BrasaNia.Images.notebook_add;
             this.dataGridViewImageColumn3.Name = "dataGridViewImageColumn3";
             this.dataGridViewImageColumn3.ReadOnly = true;
             this.dataGridViewImageColumn3.ToolTipText = "Add to shopping list";

@@ -74,8 +74,8 @@ namespace BrasaNia.Controls
             switch (cbFlowMedium.SelectedIndex)
             {
                 case 0: found = VelleVan.Business.SpecificHeat.Water; break;
-                case 1: found = VelleVan.Business.SpecificHeat.Etanol100; break;
-                case 2: found = VelleVan.Business.SpecificHeat.Propylene100; break;
+                case 1: found = VelleVan.Business.SpecificHeat.EthyleneGlycol; break;
+                case 2: found = VelleVan.Business.SpecificHeat.PropyleneGlycol; break;
             }
             tempFlow.Cp = VelleVan.Business.Calculate.SpecificHeat.Calculate(found, FlowMediumPersent.Text.StringToDouble());
             tempFlow.density = 1;
@@ -83,9 +83,9 @@ namespace BrasaNia.Controls
             tempFlow.t = FlowTemp.Text.StringToDouble();
             // Set the unit before tbFlow.Text is assigned below. That assignment raises
             // TextChanged, and CalculateQualityValue reads cbFlowUnit at that point, so the value
-            // must already be read as m³/h. The cast relies on FlowUnit.m3h matching the position
+            // must already be read as m³/h. The cast relies on FlowUnit.CubicMeterPerHour matching the position
             // of "m³/h" in the combo items.
-            cbFlowUnit.SelectedIndex = (int)FlowUnit.m3h;
+            cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
 
             // Q comes out NaN when it can't be worked out. Manual entry is then unlocked and the
             // field cleared. Otherwise the flow is locked read-only until a later NaN result
@@ -118,7 +118,7 @@ namespace BrasaNia.Controls
             // ForceUnit and l/s, m³/h, l/min for FlowUnit. Reordering the designer items changes
             // the units silently.
             qualityValue.DP = Converters.ConvertForceToKiloPascal(tbDP.Text.StringToDouble(), (ForceUnit)cbDpUnit.SelectedIndex);
-            qualityValue.Q = Converters.ConvertFlowUnit(tbFlow.Text.StringToDouble(), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3h);
+            qualityValue.Q = Converters.ConvertFlowUnit(tbFlow.Text.StringToDouble(), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
 
             // An infinite or NaN Kv is shown as "-" and sets the filter's quality value to 0, so
             // no non-finite value reaches the filter.
@@ -143,7 +143,7 @@ namespace BrasaNia.Controls
         {
             // The flow is normalised to m³/h before it goes to the articles, so 1 l/s is passed on
             // as 3.6 m³/h.
-            double _calculatedFlowm3h = Converters.ConvertFlowUnit(tbFlow.Text.StringToDouble(), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.m3h);
+            double _calculatedFlowm3h = Converters.ConvertFlowUnit(tbFlow.Text.StringToDouble(), (FlowUnit)cbFlowUnit.SelectedIndex, FlowUnit.CubicMeterPerHour);
             Articles.UpdateFlow(_calculatedFlowm3h);
         }
         #endregion
@@ -239,7 +239,7 @@ namespace BrasaNia.Controls
 
                     // Re-enables the actuator filters only when the function uses an actuator,
                     // matching what Load disabled.
-                    if (filter.actuatorType != ActuatorType.None)
+                    if (filter.actuatorType != ActuatorType.NoActuator)
                     {
                         belvozaPanel1.Enabled = true;
                     }
@@ -451,17 +451,17 @@ namespace BrasaNia.Controls
             if (cbValveType.SelectedIndex == 1)
                 {
                     //Rotary
-                    filter.valveType = ArticleCategory.ControlValveRT;
+                    filter.valveType = ArticleCategory.RotaryValve;
                 }
                 else if (cbValveType.SelectedIndex == 2)
                 {
                     //Linear
-                    filter.valveType = ArticleCategory.ShutOffValve;
+                    filter.valveType = ArticleCategory.LinearValve;
                 }
                 else
                 {
                     //None
-                    filter.valveType = ArticleCategory.ControlValve;
+                    filter.valveType = ArticleCategory.SelectAll;
                 }
             // Hooked to SelectedIndexChanged, unlike the filter combos, so programmatic index
             // changes also refilter.
@@ -531,43 +531,43 @@ namespace BrasaNia.Controls
             #region valveType
             if (filter.functionType.Id == 1)
             {
-                filter.valveType = ArticleCategory.ControlValve;
+                filter.valveType = ArticleCategory.SelectAll;
             }
             else if (filter.functionType.Id == (int)FunctionTypes.No11)
             {
                 lblValveType.Visible = false;
                 cbValveType.Visible = false;
-                filter.valveType = ArticleCategory.ShutOffValve;
+                filter.valveType = ArticleCategory.LinearValve;
             }
             else if (filter.functionType.Id == (int)FunctionTypes.No12 || filter.functionType.Id == (int)FunctionTypes.No13)
             {
                 lblValveType.Visible = false;
                 cbValveType.Visible = false;
-                filter.valveType = ArticleCategory.PICV;
+                filter.valveType = ArticleCategory.Zone;
             }
             else if (filter.functionType.Id == (int)FunctionTypes.No14 || filter.functionType.Id == (int)FunctionTypes.No15)
             {
                 lblValveType.Visible = false;
                 cbValveType.Visible = false;
-                filter.valveType = ArticleCategory.CV_PICV;
+                filter.valveType = ArticleCategory.FancoilValve;
             }
             else
             {
                 lblValveType.Visible = false;
                 cbValveType.Visible = false;
-                filter.valveType = ArticleCategory.ControlValve;
+                filter.valveType = ArticleCategory.SelectAll;
             }
             #endregion
 
             #region no actuator
             // Without an actuator both the actuator filters and the actuator grid stay disabled
             // for the life of the tab.
-            if (filter.actuatorType == ActuatorType.None)
+            if (filter.actuatorType == ActuatorType.NoActuator)
             {
                 belvozaPanel1.Enabled = belvozaPanel4.Enabled = false;
             }
 
-            if (filter.actuatorType == ActuatorType.Actuator)
+            if (filter.actuatorType == ActuatorType.ElChangeOver)
                 {
                     if (filter.functionType.Id == (int)FunctionTypes.No2 || filter.functionType.Id == (int)FunctionTypes.No7)
                     {

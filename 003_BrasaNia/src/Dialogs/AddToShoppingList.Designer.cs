@@ -89,7 +89,7 @@ namespace BrasaNia.Dialogs
             // languageLabel1
             this.languageLabel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.languageLabel1.AutoSize = true;
-            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel1.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel1.Location = new System.Drawing.Point(11, 52);
             this.languageLabel1.Name = "languageLabel1";
@@ -108,7 +108,7 @@ namespace BrasaNia.Dialogs
             this.tbComment.TabIndex = 2;
             // label1
             this.label1.AutoSize = true;
-            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label1.Font = new System.Drawing.Font("Arial", 9F);
             this.label1.Location = new System.Drawing.Point(11, 24);
             this.label1.Name = "label1";
@@ -119,7 +119,7 @@ namespace BrasaNia.Dialogs
             this.label1.ToolTipTextId = 0;
             // label3
             this.label3.AutoSize = true;
-            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label3.Font = new System.Drawing.Font("Arial", 9F);
             this.label3.Location = new System.Drawing.Point(11, 41);
             this.label3.Name = "label3";
@@ -130,7 +130,7 @@ namespace BrasaNia.Dialogs
             this.label3.ToolTipTextId = 0;
             // lblCountryNoteData
             this.lblCountryNoteData.AutoSize = true;
-            this.lblCountryNoteData.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblCountryNoteData.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblCountryNoteData.Font = new System.Drawing.Font("Arial", 9F);
             this.lblCountryNoteData.Location = new System.Drawing.Point(11, 58);
             this.lblCountryNoteData.Name = "lblCountryNoteData";
@@ -141,7 +141,7 @@ namespace BrasaNia.Dialogs
             this.lblCountryNoteData.ToolTipTextId = 0;
             // lblArticleInfoData
             this.lblArticleInfoData.AutoSize = true;
-            this.lblArticleInfoData.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblArticleInfoData.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblArticleInfoData.Font = new System.Drawing.Font("Arial", 9F);
             this.lblArticleInfoData.Location = new System.Drawing.Point(97, 41);
             this.lblArticleInfoData.Name = "lblArticleInfoData";
@@ -152,7 +152,7 @@ namespace BrasaNia.Dialogs
             this.lblArticleInfoData.ToolTipTextId = 0;
             // lblArticleNoData
             this.lblArticleNoData.AutoSize = true;
-            this.lblArticleNoData.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblArticleNoData.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblArticleNoData.Font = new System.Drawing.Font("Arial", 9F);
             this.lblArticleNoData.Location = new System.Drawing.Point(97, 24);
             this.lblArticleNoData.Name = "lblArticleNoData";
@@ -163,7 +163,7 @@ namespace BrasaNia.Dialogs
             this.lblArticleNoData.ToolTipTextId = 0;
             // label8
             this.label8.AutoSize = true;
-            this.label8.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label8.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label8.Font = new System.Drawing.Font("Arial", 9F);
             this.label8.Location = new System.Drawing.Point(11, 24);
             this.label8.Name = "label8";
@@ -174,7 +174,7 @@ namespace BrasaNia.Dialogs
             this.label8.ToolTipTextId = 0;
             // label9
             this.label9.AutoSize = true;
-            this.label9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label9.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label9.Font = new System.Drawing.Font("Arial", 9F);
             this.label9.Location = new System.Drawing.Point(11, 41);
             this.label9.Name = "label9";
@@ -185,7 +185,7 @@ namespace BrasaNia.Dialogs
             this.label9.ToolTipTextId = 0;
             // lblCountryNoteData2
             this.lblCountryNoteData2.AutoSize = true;
-            this.lblCountryNoteData2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblCountryNoteData2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblCountryNoteData2.Font = new System.Drawing.Font("Arial", 9F);
             this.lblCountryNoteData2.Location = new System.Drawing.Point(12, 58);
             this.lblCountryNoteData2.Name = "lblCountryNoteData2";
@@ -196,7 +196,7 @@ namespace BrasaNia.Dialogs
             this.lblCountryNoteData2.ToolTipTextId = 0;
             // lblArticleInfoData2
             this.lblArticleInfoData2.AutoSize = true;
-            this.lblArticleInfoData2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblArticleInfoData2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblArticleInfoData2.Font = new System.Drawing.Font("Arial", 9F);
             this.lblArticleInfoData2.Location = new System.Drawing.Point(97, 41);
             this.lblArticleInfoData2.Name = "lblArticleInfoData2";
@@ -207,7 +207,7 @@ namespace BrasaNia.Dialogs
             this.lblArticleInfoData2.ToolTipTextId = 0;
             // lblArticleNoData2
             this.lblArticleNoData2.AutoSize = true;
-            this.lblArticleNoData2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblArticleNoData2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblArticleNoData2.Font = new System.Drawing.Font("Arial", 9F);
             this.lblArticleNoData2.Location = new System.Drawing.Point(97, 24);
             this.lblArticleNoData2.Name = "lblArticleNoData2";
@@ -219,7 +219,7 @@ namespace BrasaNia.Dialogs
             this.lblArticleNoData2.Click += new System.EventHandler(this.lblArticleNoData2_Click);
             // label14
             this.label14.AutoSize = true;
-            this.label14.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label14.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label14.Font = new System.Drawing.Font("Arial", 9F);
             this.label14.Location = new System.Drawing.Point(11, 153);
             this.label14.Name = "label14";
@@ -230,7 +230,7 @@ namespace BrasaNia.Dialogs
             this.label14.ToolTipTextId = 0;
             // chkValve
             this.chkValve.AutoSize = true;
-            this.chkValve.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.chkValve.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.chkValve.Font = new System.Drawing.Font("Arial", 9F);
             this.chkValve.Location = new System.Drawing.Point(86, 153);
             this.chkValve.Name = "chkValve";
@@ -243,7 +243,7 @@ namespace BrasaNia.Dialogs
             this.chkValve.CheckedChanged += new System.EventHandler(this.chkValve_CheckedChanged);
             // chkActuator
             this.chkActuator.AutoSize = true;
-            this.chkActuator.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.chkActuator.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.chkActuator.Font = new System.Drawing.Font("Arial", 9F);
             this.chkActuator.Location = new System.Drawing.Point(145, 153);
             this.chkActuator.Name = "chkActuator";
@@ -257,7 +257,7 @@ namespace BrasaNia.Dialogs
             // label5
             this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.label5.AutoSize = true;
-            this.label5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.label5.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.label5.Font = new System.Drawing.Font("Arial", 9F);
             this.label5.Location = new System.Drawing.Point(11, 27);
             this.label5.Name = "label5";
@@ -281,7 +281,7 @@ namespace BrasaNia.Dialogs
             this.pnlValve.Controls.Add(this.label1);
             this.pnlValve.Controls.Add(this.lblArticleNoData);
             this.pnlValve.Controls.Add(this.lblCountryNoteData);
-            this.pnlValve.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Heading;
+            this.pnlValve.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.pnlValve.Location = new System.Drawing.Point(11, 11);
             this.pnlValve.Name = "pnlValve";
             this.pnlValve.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -296,7 +296,7 @@ namespace BrasaNia.Dialogs
             this.pnlAcutator.Controls.Add(this.lblCountryNoteData2);
             this.pnlAcutator.Controls.Add(this.lblArticleNoData2);
             this.pnlAcutator.Controls.Add(this.lblArticleInfoData2);
-            this.pnlAcutator.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Heading;
+            this.pnlAcutator.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.pnlAcutator.Location = new System.Drawing.Point(11, 103);
             this.pnlAcutator.Name = "pnlAcutator";
             this.pnlAcutator.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -311,7 +311,7 @@ namespace BrasaNia.Dialogs
             this.pnlArticle.Controls.Add(this.lblCountryNoteData3);
             this.pnlArticle.Controls.Add(this.lblArticleInfoData3);
             this.pnlArticle.Controls.Add(this.lblArticleNoData3);
-            this.pnlArticle.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Heading;
+            this.pnlArticle.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.pnlArticle.Location = new System.Drawing.Point(11, 195);
             this.pnlArticle.Name = "pnlArticle";
             this.pnlArticle.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);
@@ -321,7 +321,7 @@ namespace BrasaNia.Dialogs
             this.pnlArticle.Paint += new System.Windows.Forms.PaintEventHandler(this.pnlArticle_Paint);
             // languageLabel2
             this.languageLabel2.AutoSize = true;
-            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel2.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel2.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel2.Location = new System.Drawing.Point(11, 28);
             this.languageLabel2.Name = "languageLabel2";
@@ -332,7 +332,7 @@ namespace BrasaNia.Dialogs
             this.languageLabel2.ToolTipTextId = 0;
             // languageLabel3
             this.languageLabel3.AutoSize = true;
-            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.languageLabel3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.languageLabel3.Font = new System.Drawing.Font("Arial", 9F);
             this.languageLabel3.Location = new System.Drawing.Point(11, 45);
             this.languageLabel3.Name = "languageLabel3";
@@ -343,7 +343,7 @@ namespace BrasaNia.Dialogs
             this.languageLabel3.ToolTipTextId = 0;
             // lblCountryNoteData3
             this.lblCountryNoteData3.AutoSize = true;
-            this.lblCountryNoteData3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblCountryNoteData3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblCountryNoteData3.Font = new System.Drawing.Font("Arial", 9F);
             this.lblCountryNoteData3.Location = new System.Drawing.Point(12, 62);
             this.lblCountryNoteData3.Name = "lblCountryNoteData3";
@@ -354,7 +354,7 @@ namespace BrasaNia.Dialogs
             this.lblCountryNoteData3.ToolTipTextId = 0;
             // lblArticleInfoData3
             this.lblArticleInfoData3.AutoSize = true;
-            this.lblArticleInfoData3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblArticleInfoData3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblArticleInfoData3.Font = new System.Drawing.Font("Arial", 9F);
             this.lblArticleInfoData3.Location = new System.Drawing.Point(97, 45);
             this.lblArticleInfoData3.Name = "lblArticleInfoData3";
@@ -365,7 +365,7 @@ namespace BrasaNia.Dialogs
             this.lblArticleInfoData3.ToolTipTextId = 0;
             // lblArticleNoData3
             this.lblArticleNoData3.AutoSize = true;
-            this.lblArticleNoData3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Normal;
+            this.lblArticleNoData3.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Label;
             this.lblArticleNoData3.Font = new System.Drawing.Font("Arial", 9F);
             this.lblArticleNoData3.Location = new System.Drawing.Point(97, 28);
             this.lblArticleNoData3.Name = "lblArticleNoData3";
@@ -384,7 +384,7 @@ namespace BrasaNia.Dialogs
             this.belvozaPanel1.Controls.Add(this.label14);
             this.belvozaPanel1.Controls.Add(this.chkValve);
             this.belvozaPanel1.Controls.Add(this.chkActuator);
-            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Heading;
+            this.belvozaPanel1.BelvozaFontSize = VelleVan.Business.EnumFontSizes.Header;
             this.belvozaPanel1.Location = new System.Drawing.Point(11, 289);
             this.belvozaPanel1.Name = "belvozaPanel1";
             this.belvozaPanel1.Padding = new System.Windows.Forms.Padding(0, 8, 0, 0);

@@ -1,0 +1,303 @@
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Reflection;
+using System.Windows.Forms;
+using BrasaNia;
+using BrasaNia.Controls;
+using VelleVan.Business;
+using Xunit;
+
+namespace Tests
+{
+    /// <summary>
+    /// The function wizard as Welcome hosts it: step 1 (function type), step 2 (actuator kind) and
+    /// the step-3 panel they lead to, on the shipped sample data; then article details and
+    /// documents from a grid.
+    /// </summary>
+    public class WizardTests
+    {
+        private static Welcome ShowWelcome()
+        {
+            TestDataFolder.Prepare(true);
+            AppSettings appSettings = new AppSettings();
+            appSettings.IsFirstTime = false;
+            appSettings.Save();
+            Welcome welcome = new Welcome();
+            welcome.Show();
+            Application.DoEvents();
+            return welcome;
+        }
+
+        private static T Find<T>(Control root, string name) where T : Control
+        {
+            return (T)root.Controls.Find(name, true).Single();
+        }
+
+        /// <summary>
+        /// Function in the main menu, the picture of the function type on step 1, the button of
+        /// the actuator kind on step 2; gives the step-3 panel.
+        /// </summary>
+        private static Control Step3(Welcome welcome, int functionType, string actuatorKind)
+        {
+            Find<Button>(Find<Panel>(welcome, "contentPanel"), "btnFunction").PerformClick();
+            Application.DoEvents();
+            PictureBox picture = Find<PictureBox>(welcome, "pbType" + functionType);
+            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picture, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+            Find<Button>(welcome, actuatorKind).PerformClick();
+            Application.DoEvents();
+            return Find<Panel>(welcome, "tabs").Controls.Cast<Control>().Single();
+        }
+
+        private static void Type(Control panel, string textBox, string text)
+        {
+            Find<TextBox>(panel, textBox).Text = text;
+            Application.DoEvents();
+        }
+
+        private static string Kv(Control panel)
+        {
+            return Find<TextBox>(panel, "tbQualityValue").Text;
+        }
+
+        /// <summary>The article numbers in a grid, top down, and those marked as best Kv.</summary>
+        private static string[] Listed(Control panel, string grid = "dgvValves")
+        {
+            return ((List<Article>)Find<DataGridView>(panel, grid).DataSource).Select(a => a.ArticleNo).ToArray();
+        }
+
+        /// <summary>
+        /// Shows the modal dialog that open brings up, hands it to inspect once it is up, and
+        /// closes it.
+        /// </summary>
+        private static void Modal<T>(Action open, Action<T> inspect) where T : Form
+        {
+            Timer timer = new Timer { Interval = 200 };
+            timer.Tick += (s, e) =>
+            {
+                timer.Stop();
+                T dialog = Application.OpenForms.OfType<T>().Single();
+                try
+                {
+                    inspect(dialog);
+                }
+                finally
+                {
+                    dialog.Close();
+                }
+            };
+            timer.Start();
+            open();
+        }
+
+        /// <summary>A user's click on a cell or header of a grid, as its handler in the panel gets it.</summary>
+        private static void Click(Control panel, string handler, string grid, string column, int row)
+        {
+            DataGridView view = Find<DataGridView>(panel, grid);
+            DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(view.Columns[column].Index, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            panel.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { view, e });
+            Application.DoEvents();
+        }
+
+        private static void Commit(ComboBox comboBox, object item)
+        {
+            comboBox.SelectedItem = item;
+            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(comboBox, new object[] { EventArgs.Empty });
+            Application.DoEvents();
+        }
+
+        [Fact]
+        public void FunctionTypeOneWithThreePointActuatorSizesAndListsValvesAndActuators()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Find<Button>(Find<Panel>(welcome, "contentPanel"), "btnFunction").PerformClick();
+                Application.DoEvents();
+                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<PictureBox>(welcome, "pbType1"), new object[] { EventArgs.Empty });
+                Application.DoEvents();
+                // Step 2 offers the kinds whose flag function type 1 has.
+                Assert.True(Find<Button>(welcome, "asEl3p").Enabled);
+                Assert.False(Find<Button>(welcome, "asElChangeOver").Enabled);
+                Find<Button>(welcome, "asEl3p").PerformClick();
+                Application.DoEvents();
+                Control panel = Find<Panel>(welcome, "tabs").Controls.Cast<Control>().Single();
+                Assert.IsType<Functions_Tab3_Valve>(panel);
+
+                // 0.5 l/s is 1.8 m³/h; at 20 kPa the Kv is 1.8 / sqrt(0.2) = 4.02. The best Kvs
+                // is 4, the band of 4 / 2.89 to 4 * 2.89 drops the Kvs 25 valve.
+                Type(panel, "tbDP", "20");
+                Type(panel, "tbFlow", "0.5");
+                Assert.Equal("4.02", Kv(panel));
+                Assert.Equal(new[] { "NV-3L20-4", "NL-3L20-4", "NV-WL20-6", "NV-3L25-10" }, Listed(panel));
+                Assert.Equal(new[] { "NV-3L20-4", "NL-3L20-4" }, Marked(panel));
+
+                Find<DataGridView>(panel, "dgvValves").Rows[0].Selected = true;
+                Application.DoEvents();
+                Assert.Equal(new[] { "NA-R3P230", "NA-R3P24A" }, Listed(panel, "dgvActuators"));
+
+                Commit(Find<ComboBox>(panel, "cbFilterMaterial"), "Bronze");
+                Assert.Equal(new[] { "NL-3L20-4" }, Listed(panel));
+
+                Find<DataGridView>(panel, "dgvValves").Rows[0].Selected = true;
+                Application.DoEvents();
+                Assert.Equal(new[] { "NA-L3P230" }, Listed(panel, "dgvActuators"));
+                Find<DataGridView>(panel, "dgvActuators").Rows[0].Selected = true;
+                Find<Button>(panel, "btnAddToList").PerformClick();
+                Application.DoEvents();
+                using (BrasaNia.Dialogs.AddToShoppingList add = Application.OpenForms.OfType<BrasaNia.Dialogs.AddToShoppingList>().Single())
+                {
+                    Assert.Equal("NL-3L20-4", add.valveArticleNo);
+                    Assert.Equal("NA-L3P230", add.actuatorArticleNo);
+                }
+            }
+        }
+
+        [Fact]
+        public void RtcPanelWorksOutTheFlowAndSizesLoadUnitsWithAndWithoutPump()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Control panel = Step3(welcome, 1, "asThermRTC");
+                Assert.IsType<Functions_Tab3_RTC>(panel);
+
+                // 30 kW at a Δt of 20 is 30 / (20 * 4.18) * 3.6 = 1.29 m³/h; at 10 kPa Kv 4.08.
+                Type(panel, "FlowOutput", "30");
+                Type(panel, "tbFlowTemp", "20");
+                Type(panel, "tbDP", "10");
+                Assert.Equal("1.29", Find<TextBox>(panel, "tbFlow").Text);
+                Assert.Equal("4.08", Kv(panel));
+                Assert.Equal(new[] { "NU-25-55", "NU-25-60", "NU-32-65" }, Listed(panel));
+                Assert.Equal(new[] { "NU-32-65" }, Marked(panel));
+
+                // The same 10 in bar is 1000 kPa: Kv 1.29 / sqrt(10) = 0.41.
+                Commit(Find<ComboBox>(panel, "cbDpUnit"), "bar");
+                Assert.Equal("0.41", Kv(panel));
+
+                Find<CheckBox>(panel, "chkPump").Checked = true;
+                Application.DoEvents();
+                Assert.Equal(new[] { "NU-25-55P", "NU-32-65P" }, Listed(panel));
+            }
+        }
+
+        [Fact]
+        public void UfhPanelWorksOutTheFlowFromAreaOutputAndMedium()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Control panel = Step3(welcome, 1, "asThermUFH");
+                Assert.IsType<Functions_Tab3_UFH>(panel);
+
+                // 50 m² at 80 W/m² is 4 kW; at a Δt of 5 that is 4 / (5 * 4.18) * 3.6 = 0.69 m³/h.
+                Find<Button>(panel, "btnFlowCalculate").PerformClick();
+                Type(panel, "tbFlowOutputArea", "50");
+                Type(panel, "tbFlowOutputArea2", "80");
+                Type(panel, "tbFlowTemp", "5");
+                Find<Button>(panel, "btnFlowOK").PerformClick();
+                Type(panel, "tbDP", "10");
+                Assert.Equal("0.69", Find<TextBox>(panel, "tbFlow").Text);
+                Assert.Equal("2.18", Kv(panel));
+                Assert.Equal(new[] { "NT-UFH20-1.6", "NT-UFH25-2.8" }, Listed(panel));
+                Assert.Equal(new[] { "NT-UFH25-2.8" }, Marked(panel));
+
+                // 30 % ethylene glycol: Cp 0.3 * 2.4 + 0.7 * 4.18 = 3.646, so 0.79 m³/h.
+                Find<Button>(panel, "btnFlowCalculate").PerformClick();
+                Find<ComboBox>(panel, "cbFlowMedium").SelectedIndex = 1;
+                Type(panel, "FlowMediumPersent", "30");
+                Find<Button>(panel, "btnFlowOK").PerformClick();
+                Application.DoEvents();
+                Assert.Equal("0.79", Find<TextBox>(panel, "tbFlow").Text);
+            }
+        }
+
+        [Fact]
+        public void TapPanelWorksOutTheFlowFromOutletsAndSortsByColumn()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Control panel = Step3(welcome, 1, "asThermTap");
+                Assert.IsType<Functions_Tab3_Tap>(panel);
+
+                // One tap is 0.1 l/s = 0.36 m³/h; at 20 kPa Kv 0.36 / sqrt(0.2) = 0.8.
+                Find<Button>(panel, "btnFlowCalculate").PerformClick();
+                Type(panel, "tbFlowTaps", "1");
+                Find<Button>(panel, "btnFlowOK").PerformClick();
+                Type(panel, "tbDP", "20");
+                Assert.Equal("0.1", Find<TextBox>(panel, "tbFlow").Text);
+                Assert.Equal("0.8", Kv(panel));
+                Assert.Equal(new[] { "NT-TAP15-1.2", "NT-TAP20-1.6" }, Listed(panel));
+                Assert.Equal(new[] { "NT-TAP15-1.2" }, Marked(panel));
+
+                // A header click sorts ascending, the next one descending.
+                Click(panel, "dgvValves_ColumnHeaderMouseClick", "dgvValves", "Column2", -1);
+                Assert.Equal(new[] { "NT-TAP15-1.2", "NT-TAP20-1.6" }, Listed(panel));
+                Click(panel, "dgvValves_ColumnHeaderMouseClick", "dgvValves", "Column2", -1);
+                Assert.Equal(new[] { "NT-TAP20-1.6", "NT-TAP15-1.2" }, Listed(panel));
+            }
+        }
+
+        [Fact]
+        public void ChangeOverPanelSizesTheChangeOverUnitsOfFunctionTypeSeven()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Control panel = Step3(welcome, 7, "asThermChangeOver");
+                Assert.IsType<Functions_Tab3_ChangeOver>(panel);
+
+                // 0.3 l/s = 1.08 m³/h; at 10 kPa Kv 1.08 / sqrt(0.1) = 3.42, best Kvs 3.4.
+                Type(panel, "tbFlow", "0.3");
+                Type(panel, "tbDP", "10");
+                Assert.Equal("3.42", Kv(panel));
+                Assert.Equal(new[] { "NT-CO25-6", "NT-CO20-3.4" }, Listed(panel));
+                Assert.Equal(new[] { "NT-CO20-3.4" }, Marked(panel));
+            }
+        }
+
+        [Fact]
+        public void KvIsADashWhenItCannotBeWorkedOut()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Control panel = Step3(welcome, 1, "asEl3p");
+                Type(panel, "tbFlow", "abc");
+                Assert.Equal("-", Kv(panel));
+                Type(panel, "tbFlow", "2");
+                Assert.Equal("-", Kv(panel));
+            }
+        }
+
+        [Fact]
+        public void ViewAndPdfColumnsShowTheArticleAndOpenItsDocument()
+        {
+            string log = Path.Combine(Path.GetTempPath(), "xdg-open-" + Guid.NewGuid().ToString("N") + ".log");
+            Environment.SetEnvironmentVariable("XDG_OPEN_LOG", log);
+            Environment.SetEnvironmentVariable("PATH", Path.Combine(TestDataFolder.RepositoryRoot, "stubs") + Path.PathSeparator + Environment.GetEnvironmentVariable("PATH"));
+            using (Welcome welcome = ShowWelcome())
+            {
+                Control panel = Step3(welcome, 1, "asEl3p");
+                Assert.Equal("NV-3L20-4", Listed(panel)[0]);
+
+                Modal<ArticleView>(() => Click(panel, "dgvValves_CellMouseClick", "dgvValves", "view", 0), view =>
+                {
+                    Assert.Equal("NV-3L20-4", Find<Label>(view, "lblArticleNoData").Text);
+                    Assert.Contains(Find<DataGridView>(view, "dgvArticle").Rows.Cast<DataGridViewRow>(), r => (string)r.Cells[0].Value == "Kvs" && (string)r.Cells[1].Value == "4");
+                });
+                Modal<OpenDocument>(() => Click(panel, "dgvValves_CellMouseClick", "dgvValves", "pdf", 0), document =>
+                {
+                    Assert.Equal(new[] { "TD_RVB_datasheet.pdf" }, Find<ListBox>(document, "lbDocuments").Items.Cast<string>());
+                    Find<Button>(document, "btnOpen").PerformClick();
+                    System.Threading.Thread.Sleep(500);
+                });
+                Assert.EndsWith("/TD_RVB_datasheet.pdf", File.ReadAllText(log).Trim());
+            }
+        }
+
+        private static string[] Marked(Control panel)
+        {
+            DataGridView grid = Find<DataGridView>(panel, "dgvValves");
+            grid.Refresh();
+            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightGreen).Select(r => ((Article)r.DataBoundItem).ArticleNo).ToArray();
+        }
+    }
+}
