@@ -460,12 +460,11 @@ namespace BrasaNia.Controls
             {
                 filter.ActuatorIPClassification = 0;
             }
-            // Works on position, not value: index 0 clears the filter, 1 means true, and any other
-            // index, -1 included, means false. The list from DistinctHasAuxSwitch must keep that
-            // order.
+            // Index 0 (the empty entry) clears the filter; otherwise the chosen "True" or "False"
+            // from DistinctHasAuxSwitch sets it, and no choice (-1) means false.
             if (this.cbFilterActuatorAuxSwitch.SelectedIndex != 0)
             {
-                filter.ActuatorAuxSwitch = (this.cbFilterActuatorAuxSwitch.SelectedIndex == 1 ? true : false);
+                filter.ActuatorAuxSwitch = this.cbFilterActuatorAuxSwitch.Text == bool.TrueString;
             }
             else
             {

@@ -229,7 +229,7 @@ namespace BrasaNia.Controls
             this.lblSolidFuelPump.ForeColor = System.Drawing.Color.FromArgb(((int)(((byte)(0)))), ((int)(((byte)(141)))), ((int)(((byte)(211)))));
             this.lblSolidFuelPump.Location = new System.Drawing.Point(305, 428);
             this.lblSolidFuelPump.Name = "lblSolidFuelPump";
-            this.lblSolidFuelPump.Size = new System.Drawing.Size(260, 25);
+            this.lblSolidFuelPump.Size = new System.Drawing.Size(260, 45);
             this.lblSolidFuelPump.TabIndex = 9;
             this.lblSolidFuelPump.Tag = "SolidFuelPump";
             this.lblSolidFuelPump.Text = "Solid fuel with integrated pump";

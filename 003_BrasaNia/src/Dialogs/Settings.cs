@@ -41,8 +41,9 @@ namespace BrasaNia
         }
 
         /// <summary>
-        /// Saves the choice, reloads the owner's texts in the new language and updates its status
-        /// strip. The dialog closes without a DialogResult, so ShowDialog returns Cancel, the
+        /// Saves the choice, reloads the owner's texts in the new language, updates its status
+        /// strip and shows the main menu again in that language (the screens take their texts
+        /// when they are created). The dialog closes without a DialogResult, so ShowDialog returns Cancel, the
         /// result on which Welcome's first run clears IsFirstTime.
         /// </summary>
         private void btnOK_Click(object sender, EventArgs e)
@@ -57,6 +58,7 @@ namespace BrasaNia
             welcome.CurrentLanguage.Load();
             welcome.UpdateTabstrip();
             welcome.UpdateShoppingList();
+            welcome.LoadControl(Welcome.Menu.MainMenu);
 
             this.Close();
         }
