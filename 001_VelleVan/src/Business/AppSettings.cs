@@ -108,8 +108,7 @@ namespace VelleVan.Business
         #region Public Methods
 
         /// <summary>
-        /// Puts the project first among the recent files, replacing the entry for the same file;
-        /// only the newest ten are kept.
+        /// Puts the project first among the recent files, replacing the entry for the same file.
         /// </summary>
         public void UpdateRecentProjectFile(AppSettingRecentProjectFile recentProjectFile)
         {

@@ -201,6 +201,7 @@ namespace BrasaNia.Controls
                 case 1:
                     tabs.Controls.Clear();
                     Functions_Tab1 control_one = new Functions_Tab1();
+                    control_one.TypeClick += this.Type_Click;
                     control_one.Dock = DockStyle.Fill;
                     tabs.Controls.Add(control_one);
                     btnTab1.Image = Images.step_1;
@@ -212,6 +213,7 @@ namespace BrasaNia.Controls
                     // Step 2 gets the shared filter, so its selections are seen here; step 1 needs
                     // none.
                     control_two.filter = filter;
+                    control_two.ActuatorKindClick += this.asTab2_Button_Click;
                     control_two.Dock = DockStyle.Fill;
                     tabs.Controls.Add(control_two);
                     btnTab2.Image = Images.step_2;

@@ -9,11 +9,16 @@ namespace BrasaNia.Controls
 {
     /// <summary>
     /// Step 1 of the function wizard: one picture per function type, in the row of its number of
-    /// flow ways. Each picture's Tag holds the type's Id as text, which Type_Click hands to the
-    /// wizard's FilterType.
+    /// flow ways. Each picture's Tag holds the type's Id as text, which the wizard's Type_Click
+    /// hands to its FilterType.
     /// </summary>
     public partial class Functions_Tab1 : UserControl
     {
+        /// <summary>
+        /// Raised with the clicked picture as sender; the wizard handles it with its Type_Click.
+        /// </summary>
+        public event EventHandler TypeClick;
+
         public Functions_Tab1()
         {
             InitializeComponent();
@@ -35,7 +40,7 @@ namespace BrasaNia.Controls
                 pbType.Cursor = Cursors.Hand;
                 pbType.Size = new Size(110, 58);
                 pbType.SizeMode = PictureBoxSizeMode.Zoom;
-                pbType.Click += new EventHandler(this.Type_Click);
+                pbType.Click += (sender, e) => this.TypeClick(sender, e);
                 FlowWaysPanel(ft.Flows).Controls.Add(pbType);
             }
         }
@@ -56,17 +61,6 @@ namespace BrasaNia.Controls
                 default:
                     return flp5Way;
             }
-        }
-
-        private void Type_Click(object sender, EventArgs e)
-        {
-            // The step sits in the wizard's tab panel, so the wizard is found up the parent chain.
-            Control wizard = this.Parent;
-            while (!(wizard is Functions))
-            {
-                wizard = wizard.Parent;
-            }
-            ((Functions)wizard).FilterType(int.Parse(((PictureBox)sender).Tag.ToString()));
         }
     }
 }

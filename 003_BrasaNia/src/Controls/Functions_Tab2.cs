@@ -17,6 +17,12 @@ namespace BrasaNia.Controls
         /// </summary>
         public Function filter;
 
+        /// <summary>
+        /// Raised with the clicked button as sender; the wizard handles it with its
+        /// asTab2_Button_Click.
+        /// </summary>
+        public event EventHandler ActuatorKindClick;
+
         public Functions_Tab2()
         {
             InitializeComponent();
@@ -44,13 +50,7 @@ namespace BrasaNia.Controls
 
         private void asTab2_Button_Click(object sender, EventArgs e)
         {
-            // The step sits in the wizard's tab panel, so the wizard is found up the parent chain.
-            Control wizard = this.Parent;
-            while (!(wizard is Functions))
-            {
-                wizard = wizard.Parent;
-            }
-            ((Functions)wizard).SelectActuatorFunction(((Button)sender).Name);
+            this.ActuatorKindClick(sender, e);
         }
     }
 }
