@@ -164,6 +164,15 @@ namespace Tests
                     {
                         filter.IntegratedPump = true;
                         actuatorFound = manager.SelectRTC(articles, filter).Count > 0;
+                        // A return at each regulating temperature of the plain load units finds a pump unit.
+                        foreach (int temp in articles.Where(a => a.CategoryId == 4 && a.PumpHeight == 0).Select(a => a.RegulatingTemp).Distinct())
+                        {
+                            filter.TempReturn = temp;
+                            if (manager.SelectRTC(articles, filter).Count == 0)
+                            {
+                                missing.Add(type.Id + " " + kind + " pump unit at " + temp);
+                            }
+                        }
                     }
 
                     if (valves.Count == 0 || !actuatorFound)

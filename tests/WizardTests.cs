@@ -130,6 +130,14 @@ namespace Tests
                 Type(panel, "tbDP", "20");
                 Type(panel, "tbFlow", "0.5");
                 Assert.Equal("4.02", Kv(panel));
+
+                // Back to step 2, the step-3 button shows the same panel with its inputs.
+                Find<Button>(welcome, "btnTab2").PerformClick();
+                Application.DoEvents();
+                Find<Button>(welcome, "btnTab3").PerformClick();
+                Application.DoEvents();
+                Assert.Same(panel, Find<Panel>(welcome, "tabs").Controls.Cast<Control>().Single());
+                Assert.Equal("0.5", Find<TextBox>(panel, "tbFlow").Text);
                 Assert.Equal(new[] { "NV-3L20-4", "NL-3L20-4", "NV-WL20-6", "NV-3L25-10" }, Listed(panel));
                 Assert.Equal(new[] { "NV-3L20-4", "NL-3L20-4" }, Marked(panel));
 
@@ -177,7 +185,7 @@ namespace Tests
 
                 Find<CheckBox>(panel, "chkPump").Checked = true;
                 Application.DoEvents();
-                Assert.Equal(new[] { "NU-25-55P", "NU-32-65P" }, Listed(panel));
+                Assert.Equal(new[] { "NU-25-55P", "NU-25-60P", "NU-32-65P" }, Listed(panel));
             }
         }
 

@@ -12,6 +12,8 @@ namespace BrasaNia.Controls
     {
         public Function filter;
         ArticleList Articles = new ArticleList();
+        // The step 3 panel that SelectActuatorFunction last placed, shown again by ViewTab(3).
+        Control tab3;
 
         public Functions()
         {
@@ -177,7 +179,8 @@ namespace BrasaNia.Controls
                     break;
 
             }
-            // The step 3 panel must already be in place, because ViewTab(3) does not build one.
+            // ViewTab(3) does not build a panel: it shows again the one placed here.
+            tab3 = tabs.Controls[0];
             ViewTab(3);
         }
 
@@ -221,9 +224,13 @@ namespace BrasaNia.Controls
                     btnTab2.Enabled = true;
                     lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(104).ToString();
                     break;
-                // The panel contents are left as they are, so step 3 shows whatever was last
-                // placed in it.
+                // Steps 1 and 2 clear the panel, so the step 3 panel last placed is put back as it was.
                 case 3:
+                    if (!tabs.Controls.Contains(tab3))
+                    {
+                        tabs.Controls.Clear();
+                        tabs.Controls.Add(tab3);
+                    }
                     btnTab3.Image = Images.step_3;
                     btnTab3.Enabled = true;
                     lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(105).ToString();

@@ -205,6 +205,8 @@ namespace BrasaNia.Controls
         {
             // filter must be assigned before the control loads.
             pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
+            // The article list is shared with the other step 3 panels, so it gets this panel's flow first.
+            AddCalculatedFlowToArticle();
             FilterProducts();
         }
 
