@@ -6,6 +6,7 @@ using System.Windows.Forms;
 using BrasaNia;
 using VelleVan.Business;
 using Xunit;
+using static Tests.Screens;
 
 namespace Tests
 {
@@ -16,30 +17,6 @@ namespace Tests
     /// </summary>
     public class ApplicationsTests
     {
-        private static Welcome ShowWelcome()
-        {
-            TestDataFolder.Prepare(true);
-            AppSettings appSettings = new AppSettings();
-            appSettings.IsFirstTime = false;
-            appSettings.Save();
-            Welcome welcome = new Welcome();
-            welcome.Show();
-            Application.DoEvents();
-            return welcome;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
-        /// <summary>Raises a protected event method (OnClick, OnLeave, ...) as the user would.</summary>
-        private static void Raise(Control control, string method)
-        {
-            control.GetType().GetMethod(method, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(control, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         /// <summary>The application screen, then the picture of the application: gives its panel.</summary>
         private static Control Open(Welcome welcome, string application)
         {
@@ -49,31 +26,9 @@ namespace Tests
             return Find<Panel>(welcome, "contentPanel").Controls.Cast<Control>().Single().Controls.Cast<Control>().Single();
         }
 
-        private static void Type(Control panel, params string[] boxesAndTexts)
-        {
-            for (int i = 0; i < boxesAndTexts.Length; i += 2)
-            {
-                Find<TextBox>(panel, boxesAndTexts[i]).Text = boxesAndTexts[i + 1];
-                Application.DoEvents();
-            }
-        }
-
         private static string Text(Control panel, string name)
         {
             return Find<Control>(panel, name).Text;
-        }
-
-        private static string[] Listed(Control panel, string grid = "dgvValves")
-        {
-            return ((List<Article>)Find<DataGridView>(panel, grid).DataSource).Select(a => a.ArticleNo).ToArray();
-        }
-
-        /// <summary>The valves marked as best Kv.</summary>
-        private static string[] Marked(Control panel)
-        {
-            DataGridView grid = Find<DataGridView>(panel, "dgvValves");
-            grid.Refresh();
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightGreen).Select(r => ((Article)r.DataBoundItem).ArticleNo).ToArray();
         }
 
         /// <summary>Selects one row of a grid (as a click does); a valve lists its fitting actuators.</summary>
@@ -83,14 +38,6 @@ namespace Tests
             view.ClearSelection();
             view.Rows.Cast<DataGridViewRow>().Single(r => ((Article)r.DataBoundItem).ArticleNo == articleNo).Selected = true;
             Application.DoEvents();
-        }
-
-        /// <summary>Picks a value in a filter drop-down as the user commits it.</summary>
-        private static void Choose(Control panel, string comboBox, string value)
-        {
-            ComboBox combo = Find<ComboBox>(panel, comboBox);
-            combo.SelectedItem = value;
-            Raise(combo, "OnSelectionChangeCommitted");
         }
 
         private static readonly string[] RotaryMixing = { "NV-3L20-4", "NV-WL20-6", "NV-3L25-10" };

@@ -6,6 +6,7 @@ using VelleVan.Business;
 using VelleVan.Data.Xml;
 using VelleVan.UI.Windows;
 using Xunit;
+using static Tests.Screens;
 
 namespace Tests
 {
@@ -14,21 +15,10 @@ namespace Tests
     {
         private static Welcome OpenSearch()
         {
-            TestDataFolder.Prepare(true);
-            AppSettings settings = new AppSettings();
-            settings.IsFirstTime = false;
-            settings.Save();
-
-            Welcome welcome = new Welcome();
-            welcome.Show();
+            Welcome welcome = ShowWelcome();
             welcome.LoadControl(Welcome.Menu.Search);
             Application.DoEvents();
             return welcome;
-        }
-
-        private static T Find<T>(Control parent, string name) where T : Control
-        {
-            return (T)parent.Controls.Find(name, true).Single();
         }
 
         private static List<string> Listed(Welcome welcome)

@@ -9,35 +9,13 @@ using BrasaNia;
 using BrasaNia.Dialogs;
 using VelleVan.Business;
 using Xunit;
+using static Tests.Screens;
 
 namespace Tests
 {
     /// <summary>The shopping list: adding from a panel's dialog, seeing it, saving and opening it.</summary>
     public class ShoppingTests
     {
-        private static string folder;
-
-        /// <summary>
-        /// Shows Welcome as Program creates it, on the shipped data, with the first run done (the
-        /// first-run notice is modal).
-        /// </summary>
-        private static Welcome ShowWelcome()
-        {
-            folder = TestDataFolder.Prepare(true);
-            AppSettings appSettings = new AppSettings();
-            appSettings.IsFirstTime = false;
-            appSettings.Save();
-            Welcome welcome = new Welcome();
-            welcome.Show();
-            Application.DoEvents();
-            return welcome;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
         private static void Call(Welcome welcome, string method, params object[] arguments)
         {
             typeof(Welcome).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(welcome, arguments);
@@ -98,7 +76,7 @@ namespace Tests
             {
                 Add(welcome, new AddToShoppingList("NT-UFH20-1.6"), "Villa");
                 Add(welcome, new AddToShoppingList("NV-3L20-4", "NA-R3P230"), "Villa");
-                string file = Path.Combine(folder, "Villa.belvoza");
+                string file = Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), TestDataFolder.DataFolderName, "Villa.belvoza");
 
                 // What the disk icon and "Yes" in the question do once the save dialog gave a file.
                 welcome.CurrentShoppingList.Filename = file;

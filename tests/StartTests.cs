@@ -4,33 +4,13 @@ using System.Windows.Forms;
 using BrasaNia;
 using VelleVan.Business;
 using Xunit;
+using static Tests.Screens;
 
 namespace Tests
 {
     /// <summary>The program's start: Welcome with its main menu and status strip, and Settings.</summary>
     public class StartTests
     {
-        /// <summary>
-        /// Shows Welcome as Program creates it, on the shipped data, with the first run done (the
-        /// first-run notice is modal).
-        /// </summary>
-        private static Welcome ShowWelcome()
-        {
-            TestDataFolder.Prepare(true);
-            AppSettings appSettings = new AppSettings();
-            appSettings.IsFirstTime = false;
-            appSettings.Save();
-            Welcome welcome = new Welcome();
-            welcome.Show();
-            Application.DoEvents();
-            return welcome;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
         private static string Status(Welcome welcome, string name)
         {
             return Find<StatusStrip>(welcome, "statusStrip1").Items[name].Text;

@@ -8,6 +8,7 @@ using BrasaNia;
 using BrasaNia.Controls;
 using VelleVan.Business;
 using Xunit;
+using static Tests.Screens;
 
 namespace Tests
 {
@@ -18,23 +19,6 @@ namespace Tests
     /// </summary>
     public class WizardTests
     {
-        private static Welcome ShowWelcome()
-        {
-            TestDataFolder.Prepare(true);
-            AppSettings appSettings = new AppSettings();
-            appSettings.IsFirstTime = false;
-            appSettings.Save();
-            Welcome welcome = new Welcome();
-            welcome.Show();
-            Application.DoEvents();
-            return welcome;
-        }
-
-        private static T Find<T>(Control root, string name) where T : Control
-        {
-            return (T)root.Controls.Find(name, true).Single();
-        }
-
         /// <summary>
         /// Function in the main menu, the picture of the function type on step 1, the button of
         /// the actuator kind on step 2; gives the step-3 panel.
@@ -43,29 +27,15 @@ namespace Tests
         {
             Find<Button>(Find<Panel>(welcome, "contentPanel"), "btnFunction").PerformClick();
             Application.DoEvents();
-            PictureBox picture = Find<PictureBox>(welcome, "pbType" + functionType);
-            typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(picture, new object[] { EventArgs.Empty });
-            Application.DoEvents();
+            Raise(Find<PictureBox>(welcome, "pbType" + functionType), "OnClick");
             Find<Button>(welcome, actuatorKind).PerformClick();
             Application.DoEvents();
             return Find<Panel>(welcome, "tabs").Controls.Cast<Control>().Single();
         }
 
-        private static void Type(Control panel, string textBox, string text)
-        {
-            Find<TextBox>(panel, textBox).Text = text;
-            Application.DoEvents();
-        }
-
         private static string Kv(Control panel)
         {
             return Find<TextBox>(panel, "tbQualityValue").Text;
-        }
-
-        /// <summary>The article numbers in a grid, top down, and those marked as best Kv.</summary>
-        private static string[] Listed(Control panel, string grid = "dgvValves")
-        {
-            return ((List<Article>)Find<DataGridView>(panel, grid).DataSource).Select(a => a.ArticleNo).ToArray();
         }
 
         /// <summary>
@@ -101,13 +71,6 @@ namespace Tests
             Application.DoEvents();
         }
 
-        private static void Commit(ComboBox comboBox, object item)
-        {
-            comboBox.SelectedItem = item;
-            typeof(ComboBox).GetMethod("OnSelectionChangeCommitted", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(comboBox, new object[] { EventArgs.Empty });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void FunctionTypeOneWithThreePointActuatorSizesAndListsValvesAndActuators()
         {
@@ -115,8 +78,7 @@ namespace Tests
             {
                 Find<Button>(Find<Panel>(welcome, "contentPanel"), "btnFunction").PerformClick();
                 Application.DoEvents();
-                typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Find<PictureBox>(welcome, "pbType1"), new object[] { EventArgs.Empty });
-                Application.DoEvents();
+                Raise(Find<PictureBox>(welcome, "pbType1"), "OnClick");
                 // Step 2 offers the kinds whose flag function type 1 has.
                 Assert.True(Find<Button>(welcome, "asEl3p").Enabled);
                 Assert.False(Find<Button>(welcome, "asElChangeOver").Enabled);
@@ -145,7 +107,7 @@ namespace Tests
                 Application.DoEvents();
                 Assert.Equal(new[] { "NA-R3P230", "NA-R3P24A" }, Listed(panel, "dgvActuators"));
 
-                Commit(Find<ComboBox>(panel, "cbFilterMaterial"), "Bronze");
+                Choose(panel, "cbFilterMaterial", "Bronze");
                 Assert.Equal(new[] { "NL-3L20-4" }, Listed(panel));
 
                 Find<DataGridView>(panel, "dgvValves").Rows[0].Selected = true;
@@ -180,7 +142,7 @@ namespace Tests
                 Assert.Equal(new[] { "NU-32-65" }, Marked(panel));
 
                 // The same 10 in bar is 1000 kPa: Kv 1.29 / sqrt(10) = 0.41.
-                Commit(Find<ComboBox>(panel, "cbDpUnit"), "bar");
+                Choose(panel, "cbDpUnit", "bar");
                 Assert.Equal("0.41", Kv(panel));
 
                 Find<CheckBox>(panel, "chkPump").Checked = true;
@@ -299,13 +261,6 @@ namespace Tests
                 });
                 Assert.EndsWith("/TD_RVB_datasheet.pdf", File.ReadAllText(log).Trim());
             }
-        }
-
-        private static string[] Marked(Control panel)
-        {
-            DataGridView grid = Find<DataGridView>(panel, "dgvValves");
-            grid.Refresh();
-            return grid.Rows.Cast<DataGridViewRow>().Where(r => r.DefaultCellStyle.BackColor == System.Drawing.Color.LightGreen).Select(r => ((Article)r.DataBoundItem).ArticleNo).ToArray();
         }
     }
 }

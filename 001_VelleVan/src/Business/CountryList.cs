@@ -8,7 +8,7 @@ namespace VelleVan.Business
     /// <summary>
     /// The countries the program offers (Country.xml).
     /// </summary>
-    public class CountryList : BaseList<CountryEntry>
+    public class CountryList : BaseList<LanguageEntry>
     {
         #region Public Methods
 
@@ -21,7 +21,7 @@ namespace VelleVan.Business
         /// The country with this code, whatever its case; null when there is none. The name is
         /// the one its callers use (as LanguageList's).
         /// </summary>
-        public CountryEntry GetLanguageByLanguageCode(string code)
+        public LanguageEntry GetLanguageByLanguageCode(string code)
         {
             return this.FirstOrDefault(c => string.Equals(c.Code, code, StringComparison.OrdinalIgnoreCase));
         }

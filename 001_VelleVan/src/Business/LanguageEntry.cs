@@ -4,7 +4,8 @@ namespace VelleVan.Business
     using System.Data;
 
     /// <summary>
-    /// A language of Language.xml; its code names the texts file (Texts_[Code].xml).
+    /// A language of Language.xml, whose code names the texts file (Texts_[Code].xml), or a
+    /// country of Country.xml, whose code names the country notes file (CountryNotes_[Code].xml).
     /// </summary>
     public class LanguageEntry : BaseEntity
     {
@@ -21,7 +22,7 @@ namespace VelleVan.Business
         #region Public Methods
 
         /// <summary>
-        /// Languages are loaded as a whole by LanguageList.
+        /// Languages and countries are loaded as a whole by LanguageList and CountryList.
         /// </summary>
         public override bool Load(int id)
         {
