@@ -27,6 +27,7 @@ namespace VelleVan.Data.Xml
         {
             // Only .xml files directly in the output folder are deleted; subfolders are left
             // alone.
+            if (string.IsNullOrEmpty(ConfigurationManager.AppSettings.Get("XmlOutputPath"))) return false;
             string[] files = Directory.GetFiles(XmlPath, "*.xml");
             foreach (string file in files)
             {
