@@ -303,9 +303,9 @@ namespace BrasaNia.Controls
             {
                 filter.ActuatorIPClassification = 0;
             }
-            // Index 0 means no aux-switch filter, index 1 means true, and any other index means
-            // false.
-            if (cbFilterActuatorAuxSwitch.SelectedIndex != 0)
+            // Index 0 means no aux-switch filter (null), index 1 means true, and higher indexes
+            // mean false.
+            if (cbFilterActuatorAuxSwitch.SelectedIndex > 0)
             {
                 filter.ActuatorAuxSwitch = cbFilterActuatorAuxSwitch.SelectedIndex == 1;
             }
@@ -526,6 +526,11 @@ namespace BrasaNia.Controls
 
         private void dgvActuators_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            // Header clicks arrive with RowIndex -1.
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             switch (dgvActuators.Columns[e.ColumnIndex].Name.ToLower())
             {
                 case "view2":
