@@ -666,6 +666,11 @@ namespace BrasaNia.Controls
         /// <param name="e">Arguments.</param>
         private void dgvValves_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
+            {
+                return;
+            }
+
             // Vilken kolumn ska utökas
             switch (dgvValves.Columns[e.ColumnIndex].Name)
             {
@@ -899,6 +904,7 @@ namespace BrasaNia.Controls
             cbDPUnit2.SelectedIndex = cbDpUnit.SelectedIndex;
             tbFlow2.Text = tbFlow.Text;
             cbFlowUnit2.SelectedIndex = cbFlowUnit.SelectedIndex;
+            CalculateQualityValue2();
             tbQualityValue2.Text = tbQualityValue.Text;
             lblFlowUnitConverted2.Text = lblFlowUnitConverted.Text;
             lblForceUnitConverted2.Text = lblForceUnitConverted.Text;
@@ -1060,6 +1066,7 @@ namespace BrasaNia.Controls
             cbDPUnit2.SelectedIndex = cbDPUnit3.SelectedIndex;
             tbFlow2.Text = tbLikelyFlow.Text;
             cbFlowUnit2.SelectedIndex = cbFlowUnit3.SelectedIndex;
+            CalculateQualityValue2();
             tbQualityValue2.Text = tbQualityValue3.Text;
             this.lblFlowUnitConverted2.Text = lblFlowUnitConverted3.Text;
             lblForceUnitConverted2.Text = lblForceUnitConverted3.Text;
