@@ -405,7 +405,7 @@ namespace BrasaNia.Controls
        private void dgvValves_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
        {
             // A negative row index is a header click, which sorting handles.
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
@@ -431,7 +431,7 @@ namespace BrasaNia.Controls
 
         private void dgvActuators_CellClick(object sender, DataGridViewCellEventArgs e)
         {
-            if (e.RowIndex < 0)
+            if (e.RowIndex < 0 || e.ColumnIndex < 0)
             {
                 return;
             }
@@ -460,6 +460,10 @@ namespace BrasaNia.Controls
 
         private void dgvValves_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (this.dgvValves.DataSource == null)
+            {
+                return;
+            }
             if (this.dgvValves.Columns[e.ColumnIndex].SortMode != DataGridViewColumnSortMode.NotSortable)
             {
                 if (this.dgvValves.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.Ascending)
@@ -481,6 +485,10 @@ namespace BrasaNia.Controls
 
         private void dgvActuators_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (this.dgvActuators.DataSource == null)
+            {
+                return;
+            }
             if (this.dgvActuators.Columns[e.ColumnIndex].SortMode != DataGridViewColumnSortMode.NotSortable)
             {
                 if (this.dgvActuators.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.Ascending)
