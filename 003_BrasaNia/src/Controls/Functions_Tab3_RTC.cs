@@ -315,7 +315,7 @@ namespace BrasaNia.Controls
         private void dgvValves_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
             string colName = dgvValves.Columns[e.ColumnIndex].Name;
-            if (colName == "pdf" || colName == "view")
+            if ((colName == "pdf" || colName == "view") && e.RowIndex >= 0)
             {
                 if (colName == "pdf")
                 {
