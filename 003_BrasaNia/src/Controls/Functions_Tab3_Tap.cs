@@ -258,7 +258,7 @@ namespace BrasaNia.Controls
                         filter.ValvePointOfUse = true;
                         break;
                     case 2:
-                        filter.ValvePointOfUse = null;
+                        filter.ValvePointOfUse = false;
                         break;
                 }
             }

@@ -628,11 +628,11 @@ namespace VelleVan.Business.Filter
                 query = query.Where(a => a.TempRangeLower <= filter.TempRange && a.TempRangeUpper >= filter.TempRange);
             }
 
-            // Only a true point-of-use request filters; false and null both leave the results
-            // unchanged.
-            if(filter.ValvePointOfUse != null && (bool)filter.ValvePointOfUse)
+            // True keeps the point-of-use valves, false the in-line ones; null leaves the
+            // results unchanged.
+            if(filter.ValvePointOfUse != null)
             {
-                query = query.Where(a => a.PointOfUse == 1);
+                query = query.Where(a => (a.PointOfUse == 1) == filter.ValvePointOfUse);
             }
 
             if(filter.ValveSurfaceplating != null)
