@@ -442,6 +442,7 @@ namespace BrasaNia.Controls
             this.cbFilterValveTempMin.Name = "cbFilterValveTempMin";
             this.cbFilterValveTempMin.Size = new System.Drawing.Size(46, 21);
             this.cbFilterValveTempMin.TabIndex = 146;
+            this.cbFilterValveTempMin.SelectionChangeCommitted += new System.EventHandler(this.cbFilterValve_SelectionChangeCommitted);
             // 
             // tbFilterValveFlowTemp
             // 

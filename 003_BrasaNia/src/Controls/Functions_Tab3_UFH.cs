@@ -168,6 +168,11 @@ namespace BrasaNia.Controls
             else
                 filter.ValveDN = 0;
 
+            if (cbFilterValveTempMin.SelectedIndex != -1 && cbFilterValveTempMin.SelectedValue.ToString() != "")
+                filter.ValveMediaTempMin = int.Parse(cbFilterValveTempMin.SelectedValue.ToString());
+            else
+                filter.ValveMediaTempMin = 0;
+
             if (cbFilterValveTempMax.SelectedIndex != -1 && cbFilterValveTempMax.SelectedValue.ToString() != "")
                 filter.ValveMediaTempMax = int.Parse(cbFilterValveTempMax.SelectedValue.ToString());
             else
