@@ -472,6 +472,7 @@ namespace BrasaNia.Controls
         {
             // Dispatches on the column Name set in the designer ("pdf", "view"), not on the header
             // text. Renaming a column disables its action.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             string senderGridName = dgvValves.Columns[e.ColumnIndex].Name;
             switch (senderGridName)
             {
@@ -498,6 +499,7 @@ namespace BrasaNia.Controls
         {
             // The actuator columns are named "pdf2" and "view2", so their names differ from the
             // valve grid's.
+            if (e.RowIndex < 0 || e.ColumnIndex < 0) return;
             string senderGridName = dgvActuators.Columns[e.ColumnIndex].Name;
             switch (senderGridName)
             {
@@ -614,7 +616,7 @@ namespace BrasaNia.Controls
         private void dgvActuators_ColumnHeaderMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
             // Same manual sort as the valve grid. DataSource must still be a List<Article> here.
-            if (dgvActuators.Columns[e.ColumnIndex].SortMode != DataGridViewColumnSortMode.NotSortable)
+            if (dgvActuators.DataSource != null && dgvActuators.Columns[e.ColumnIndex].SortMode != DataGridViewColumnSortMode.NotSortable)
             {
 
                 if (dgvActuators.Columns[e.ColumnIndex].HeaderCell.SortGlyphDirection == SortOrder.Ascending)
