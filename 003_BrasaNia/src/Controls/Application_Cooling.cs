@@ -502,6 +502,11 @@ namespace BrasaNia.Controls
 
         private void dgvValves_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             // Names are lowercased, so the designer columns "Pdf" and "View" match here.
             string colName = dgvValves.Columns[e.ColumnIndex].Name.ToLower();
             switch (colName)
@@ -525,6 +530,10 @@ namespace BrasaNia.Controls
 
         private void dgvActuators_CellMouseClick(object sender, DataGridViewCellMouseEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             string colName = dgvActuators.Columns[e.ColumnIndex].Name.ToLower();
             switch (colName)
             {

@@ -184,6 +184,9 @@ namespace BrasaNia.Controls
 
         private void dgvValves_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             // Matches the designer column names "pdf" and "view".
             string colName = dgvValves.Columns[e.ColumnIndex].Name;
             if (colName == "pdf")

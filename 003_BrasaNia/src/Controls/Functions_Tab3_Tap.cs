@@ -468,6 +468,11 @@ namespace BrasaNia.Controls
 
         private void dgvValves_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
+
             string senderName = dgvValves.Columns[e.ColumnIndex].Name;
 
             switch (senderName)

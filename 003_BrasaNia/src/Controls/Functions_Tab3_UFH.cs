@@ -322,6 +322,9 @@ namespace BrasaNia.Controls
 
         private void dgvValves_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+                return;
+
             // The cases match the designer names of the image columns.
             switch (dgvValves.Columns[e.ColumnIndex].Name)
             {

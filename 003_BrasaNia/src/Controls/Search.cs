@@ -77,6 +77,10 @@ namespace BrasaNia.Controls
 
         private void dgvArticles_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {
+            if (e.RowIndex < 0)
+            {
+                return;
+            }
             string colName = this.dgvArticles.Columns[e.ColumnIndex].Name;
             if (colName == "pdf")
             {
