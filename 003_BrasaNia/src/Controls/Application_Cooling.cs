@@ -479,8 +479,8 @@ namespace BrasaNia.Controls
             double d = Converters.StringToDouble(tbDpPump.Text) - Converters.StringToDouble(tbDpSystem.Text);
             if (d != 0)
             {
-                tbDP.Text = d.ToString("F2");
                 cbDpUnit.SelectedIndex = 0;
+                tbDP.Text = d.ToString("F2");
                 tbDP.Enabled = false;
                 cbDpUnit.Enabled = false;
             }

@@ -478,8 +478,8 @@ namespace BrasaNia.Controls
 
             if (dp != 0)
             {
-                tbDP.Text = dp.ToString("F2");
                 cbDpUnit.SelectedIndex = 0;
+                tbDP.Text = dp.ToString("F2");
                 tbDP.Enabled = false;
                 cbDpUnit.Enabled = false;
             }

@@ -382,8 +382,8 @@ namespace BrasaNia.Controls
             double result = Converters.StringToDouble(tbDpPump.Text) - Converters.StringToDouble(tbDpSystem.Text);
             if (result != 0)
             {
-                tbDP.Text = result.ToString("F2");
                 cbDpUnit.SelectedIndex = 0;
+                tbDP.Text = result.ToString("F2");
                 tbDP.Enabled = false;
                 cbDpUnit.Enabled = false;
             }
