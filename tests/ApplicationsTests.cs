@@ -143,6 +143,14 @@ namespace Tests
                 Assert.Equal(new[] { "NV-3L20-4" }, Marked(panel));
                 Select(panel, "dgvValves", "NV-WL20-6");
                 Assert.Equal(ActuatorsForNVWL, Listed(panel, "dgvActuators"));
+
+                // The pump popup gives kPa also when the panel was in bar: 40 − 25 = 15 kPa, Kv 1.34.
+                Choose(panel, "cbDpUnit", "bar");
+                Find<Button>(panel, "btnDpCalculate").PerformClick();
+                Type(panel, "tbDpPump", "40", "tbDpSystem", "25");
+                Find<Button>(panel, "btnDpOK").PerformClick();
+                Application.DoEvents();
+                Assert.Equal("1.34", Text(panel, "tbQualityValue"));
             }
         }
 
@@ -161,7 +169,9 @@ namespace Tests
                 Assert.Equal(new[] { "NT-TAP15-1.2" }, Listed(panel));
                 Choose(panel, "cbFilterValveNonReturnValve", "");
 
-                // Two taps at 0.1 l/s each, 10 kPa: Kv 2.28, above every unit on offer.
+                // Two taps at 0.1 l/s each, 10 kPa: Kv 2.28, above every unit on offer. The main
+                // panel is in m³/h before; OK takes over the popup's l/s.
+                Find<ComboBox>(panel, "cbFlowUnit2").SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
                 Find<Button>(panel, "btnFlowCalculate").PerformClick();
                 Type(panel, "tbFlowTaps", "2", "tbDP", "10");
                 Find<Button>(panel, "btnDpOK").PerformClick();
@@ -231,6 +241,9 @@ namespace Tests
                 Application.DoEvents();
                 Assert.Equal(RotaryMixing, Listed(panel));
                 Assert.Equal(new[] { "NV-3L20-4" }, Marked(panel));
+                // A click on the header of the pdf column opens nothing.
+                Click(panel, "dgvValves_CellMouseClick", "dgvValves", "Pdf", -1);
+                Assert.Empty(Application.OpenForms.OfType<OpenDocument>());
             }
         }
     }

@@ -59,6 +59,15 @@ namespace Tests
             Raise(combo, "OnSelectionChangeCommitted");
         }
 
+        /// <summary>A user's click on a cell or header of a grid, as its handler in the panel gets it.</summary>
+        public static void Click(Control panel, string handler, string grid, string column, int row)
+        {
+            DataGridView view = Find<DataGridView>(panel, grid);
+            DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(view.Columns[column].Index, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
+            panel.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { view, e });
+            Application.DoEvents();
+        }
+
         /// <summary>The article numbers in a grid, top down.</summary>
         public static string[] Listed(Control panel, string grid = "dgvValves")
         {

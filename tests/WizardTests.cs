@@ -2,7 +2,6 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
-using System.Reflection;
 using System.Windows.Forms;
 using BrasaNia;
 using BrasaNia.Controls;
@@ -62,15 +61,6 @@ namespace Tests
             open();
         }
 
-        /// <summary>A user's click on a cell or header of a grid, as its handler in the panel gets it.</summary>
-        private static void Click(Control panel, string handler, string grid, string column, int row)
-        {
-            DataGridView view = Find<DataGridView>(panel, grid);
-            DataGridViewCellMouseEventArgs e = new DataGridViewCellMouseEventArgs(view.Columns[column].Index, row, 0, 0, new MouseEventArgs(MouseButtons.Left, 1, 0, 0, 0));
-            panel.GetType().GetMethod(handler, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(panel, new object[] { view, e });
-            Application.DoEvents();
-        }
-
         [Fact]
         public void FunctionTypeOneWithThreePointActuatorSizesAndListsValvesAndActuators()
         {
@@ -109,6 +99,9 @@ namespace Tests
 
                 Choose(panel, "cbFilterMaterial", "Bronze");
                 Assert.Equal(new[] { "NL-3L20-4" }, Listed(panel));
+                // No valve is selected after the refilter, so the actuator grid is empty; its header
+                // click sorts nothing.
+                Click(panel, "dgvActuators_ColumnHeaderMouseClick", "dgvActuators", "LanguageDataGridViewTextBoxColumn1", -1);
 
                 Find<DataGridView>(panel, "dgvValves").Rows[0].Selected = true;
                 Application.DoEvents();
@@ -204,6 +197,12 @@ namespace Tests
                 Assert.Equal(new[] { "NT-TAP15-1.2", "NT-TAP20-1.6" }, Listed(panel));
                 Click(panel, "dgvValves_ColumnHeaderMouseClick", "dgvValves", "Column2", -1);
                 Assert.Equal(new[] { "NT-TAP20-1.6", "NT-TAP15-1.2" }, Listed(panel));
+
+                // "In line" leaves out the point-of-use unit.
+                ComboBox application = Find<ComboBox>(panel, "cbFilterValveApplication");
+                application.SelectedIndex = 2;
+                Raise(application, "OnSelectionChangeCommitted");
+                Assert.Equal(new[] { "NT-TAP20-1.6" }, Listed(panel));
             }
         }
 
@@ -260,6 +259,11 @@ namespace Tests
                     System.Threading.Thread.Sleep(500);
                 });
                 Assert.EndsWith("/TD_RVB_datasheet.pdf", File.ReadAllText(log).Trim());
+
+                // A click on the column headers opens nothing.
+                Click(panel, "dgvValves_CellMouseClick", "dgvValves", "view", -1);
+                Click(panel, "dgvValves_CellMouseClick", "dgvValves", "pdf", -1);
+                Assert.Empty(Application.OpenForms.OfType<ArticleView>());
             }
         }
     }
