@@ -1454,7 +1454,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnTypeThermostatic);
             this.Name = "Application_Cooling";
             this.Size = new System.Drawing.Size(979, 578);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Application_Cooling_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.belvozaPanel3.ResumeLayout(false);
             this.belvozaPanel3.PerformLayout();

@@ -398,7 +398,7 @@ namespace BrasaNia.Controls
         /// <summary>
         /// Applies the layout and fills the valve list the first time the screen is shown.
         /// </summary>
-        private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+        private void Application_Cooling_Load(object sender, EventArgs e)
         {
             ChangeType(vt);
             tbTempFlow.Focus();

@@ -1369,7 +1369,7 @@ namespace BrasaNia.Controls
 			this.Margin = new System.Windows.Forms.Padding(10, 3, 10, 3);
 			this.Name = "Application_Radiator";
 			this.Size = new System.Drawing.Size(979, 578);
-			this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+			this.Load += new System.EventHandler(this.Application_Radiator_Load);
 			this.tableLayoutPanel1.ResumeLayout(false);
 			this.belvozaPanel5.ResumeLayout(false);
 			this.belvozaPanel5.PerformLayout();

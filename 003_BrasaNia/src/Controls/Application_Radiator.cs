@@ -407,7 +407,7 @@ namespace BrasaNia.Controls
 		/// The first FilterProducts fills the valve grid and the filter lists before any input is
 		/// given.
 		/// </summary>
-		private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+		private void Application_Radiator_Load(object sender, EventArgs e)
 		{
 			FilterProducts();
             tbTempFlow.Focus();

@@ -1506,7 +1506,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnTypeThermostatic);
             this.Name = "Application_SolidFuel";
             this.Size = new System.Drawing.Size(979, 578);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Application_SolidFuel_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.belvozaPanel5.ResumeLayout(false);
             this.belvozaPanel5.PerformLayout();

@@ -402,7 +402,7 @@ namespace BrasaNia.Controls
             FlowCalculate();
         }
 
-        private void Functions_Tab3_RTC_Load(object sender, System.EventArgs e)
+        private void Application_SolidFuel_Load(object sender, System.EventArgs e)
         {
             // Opening in thermostatic mode runs the first filtering.
             ChangeType(Application_SolidFuel.ValveType.Thermostatic);

@@ -985,7 +985,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.belvozaPanel1);
             this.Name = "Application_SolidFuel_Pump";
             this.Size = new System.Drawing.Size(979, 578);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Application_SolidFuel_Pump_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvValves)).EndInit();
             this.panel1.ResumeLayout(false);
             this.panel1.PerformLayout();

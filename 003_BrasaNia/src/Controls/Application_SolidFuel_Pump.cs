@@ -265,7 +265,7 @@ namespace BrasaNia.Controls
         /// Focus is set again here because Focus called from the constructor has no effect before
         /// the control is shown.
         /// </summary>
-        private void Functions_Tab3_RTC_Load(object sender, System.EventArgs e)
+        private void Application_SolidFuel_Pump_Load(object sender, System.EventArgs e)
         {
             FlowOutputNominal.Focus();
         }

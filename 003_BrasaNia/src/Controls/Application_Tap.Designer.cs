@@ -2061,7 +2061,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnAddToList);
             this.Name = "Application_Tap";
             this.Size = new System.Drawing.Size(979, 578);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Application_Tap_Load);
             this.belvozaPanel2.ResumeLayout(false);
             this.belvozaPanel2.PerformLayout();
             this.pnlCalculateBy.ResumeLayout(false);

@@ -564,7 +564,7 @@ namespace BrasaNia.Controls
         /// </summary>
         /// <param name="sender">Sender.</param>
         /// <param name="e">Arguments.</param>
-        private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+        private void Application_Tap_Load(object sender, EventArgs e)
         {
             // Sets vt and runs the first FilterProducts, filling the grid and drop-downs before
             // the user types anything.

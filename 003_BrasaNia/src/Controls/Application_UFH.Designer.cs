@@ -1484,7 +1484,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnTypeThermostatic);
             this.Name = "Application_UFH";
             this.Size = new System.Drawing.Size(979, 578);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Application_UFH_Load);
             this.tableLayoutPanel1.ResumeLayout(false);
             this.belvozaPanel2.ResumeLayout(false);
             this.belvozaPanel2.PerformLayout();

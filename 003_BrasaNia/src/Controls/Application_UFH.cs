@@ -309,7 +309,7 @@ namespace BrasaNia.Controls
             FlowCalculate();
         }
 
-        private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+        private void Application_UFH_Load(object sender, EventArgs e)
         {
             // vt holds its default, Thermostatic (0), on first load, so the screen opens in that
             // mode.

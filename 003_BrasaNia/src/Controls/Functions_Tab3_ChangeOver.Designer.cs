@@ -700,7 +700,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnAddToList);
             this.Name = "Functions_Tab3_ChangeOver";
             this.Size = new System.Drawing.Size(982, 488);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Functions_Tab3_ChangeOver_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvValves)).EndInit();
             this.belvozaPanel1.ResumeLayout(false);
             this.belvozaPanel1.PerformLayout();

@@ -129,7 +129,7 @@ namespace BrasaNia.Controls
 
         }
 
-        private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+        private void Functions_Tab3_ChangeOver_Load(object sender, EventArgs e)
         {
             pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
             FilterProducts();

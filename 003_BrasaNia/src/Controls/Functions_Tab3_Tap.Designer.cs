@@ -1151,7 +1151,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnAddToList);
             this.Name = "Functions_Tab3_Tap";
             this.Size = new System.Drawing.Size(982, 488);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Functions_Tab3_Tap_Load);
             ((System.ComponentModel.ISupportInitialize)(this.dgvValves)).EndInit();
             this.pnlFlowCalculate.ResumeLayout(false);
             this.pnlFlowCalculate.PerformLayout();

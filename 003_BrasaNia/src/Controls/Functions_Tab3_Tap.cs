@@ -314,7 +314,7 @@ namespace BrasaNia.Controls
 
         #endregion
 
-        private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+        private void Functions_Tab3_Tap_Load(object sender, EventArgs e)
         {
             pbType.Image = (Bitmap) Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
             FilterProducts();

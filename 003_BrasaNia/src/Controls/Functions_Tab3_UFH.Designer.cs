@@ -1007,7 +1007,7 @@ namespace BrasaNia.Controls
             this.Controls.Add(this.btnAddToList);
             this.Name = "Functions_Tab3_UFH";
             this.Size = new System.Drawing.Size(982, 488);
-            this.Load += new System.EventHandler(this.Functions_Tab3_RTC_Load);
+            this.Load += new System.EventHandler(this.Functions_Tab3_UFH_Load);
             this.pnlFlowCalculate.ResumeLayout(false);
             this.pnlFlowCalculate.PerformLayout();
             ((System.ComponentModel.ISupportInitialize)(this.dgvValves)).EndInit();

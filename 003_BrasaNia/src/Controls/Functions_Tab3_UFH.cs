@@ -206,7 +206,7 @@ namespace BrasaNia.Controls
         {
         }
 
-        private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
+        private void Functions_Tab3_UFH_Load(object sender, EventArgs e)
         {
             // filter must be assigned before the control loads.
             pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
