@@ -49,7 +49,7 @@ namespace BrasaNia
                 this.CurrentShoppingList = new ShoppingList();
                 this.CurrentShoppingList.Name = "";
             }
-            UpdateTabstrip();
+            UpdateStatusStrip();
 
             this.UpdateShoppingList();
 
@@ -80,7 +80,7 @@ namespace BrasaNia
             }
         }
 
-        public void UpdateTabstrip()
+        public void UpdateStatusStrip()
         {
             this.toolStripStatusLabel4.Text = this.CurrentLanguage.GetText(1005) + ": " + System.Reflection.Assembly.GetExecutingAssembly().GetName().Version.ToString();
             this.toolStripStatusLabel4.Text += " (" + GetDatafileVersion() + ")";

@@ -243,7 +243,7 @@ namespace BrasaNia.Controls
             this.btnAddToList.TextImageRelation = System.Windows.Forms.TextImageRelation.ImageBeforeText;
             this.btnAddToList.ToolTipTextId = 2237;
             this.btnAddToList.UseVisualStyleBackColor = true;
-            this.btnAddToList.Click += new System.EventHandler(this.btnAddToList_Click_1);
+            this.btnAddToList.Click += new System.EventHandler(this.btnAddToList_Click);
             // 
             // belvozaPanel2
             // 

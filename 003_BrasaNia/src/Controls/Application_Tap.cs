@@ -753,7 +753,7 @@ namespace BrasaNia.Controls
         /// </summary>
         /// <param name="sender">Sender.</param>
         /// <param name="e">Arguments.</param>
-        private void btnAddToList_Click_1(object sender, EventArgs e)
+        private void btnAddToList_Click(object sender, EventArgs e)
         {
             string _actArticleNo = "";
 

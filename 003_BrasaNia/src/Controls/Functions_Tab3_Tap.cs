@@ -464,7 +464,7 @@ namespace BrasaNia.Controls
 
         #endregion
 
-        #region lol
+        #region View and pdf columns
 
         private void dgvValves_CellContentClick(object sender, DataGridViewCellEventArgs e)
         {

@@ -85,7 +85,7 @@ namespace BrasaNia.Dialogs
             this.btnOK.TextId = 1000;
             this.btnOK.ToolTipTextId = 0;
             this.btnOK.UseVisualStyleBackColor = true;
-            this.btnOK.Click += new System.EventHandler(this.btnFlowOK_Click);
+            this.btnOK.Click += new System.EventHandler(this.btnOK_Click);
             // languageLabel1
             this.languageLabel1.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.languageLabel1.AutoSize = true;
@@ -253,7 +253,7 @@ namespace BrasaNia.Dialogs
             this.chkActuator.TextId = 10;
             this.chkActuator.ToolTipTextId = 0;
             this.chkActuator.UseVisualStyleBackColor = true;
-            this.chkActuator.CheckedChanged += new System.EventHandler(this.checkBox2_CheckedChanged);
+            this.chkActuator.CheckedChanged += new System.EventHandler(this.chkActuator_CheckedChanged);
             // label5
             this.label5.Anchor = ((System.Windows.Forms.AnchorStyles)(((System.Windows.Forms.AnchorStyles.Top | System.Windows.Forms.AnchorStyles.Left) | System.Windows.Forms.AnchorStyles.Right)));
             this.label5.AutoSize = true;

@@ -157,7 +157,7 @@ namespace BrasaNia.Dialogs
             }
         }
 
-        private void btnFlowOK_Click(object sender, EventArgs e)
+        private void btnOK_Click(object sender, EventArgs e)
         {
             // A name that is empty or only spaces stops the add, and the name box is highlighted.
             // The untrimmed text is what gets stored.
@@ -225,7 +225,7 @@ namespace BrasaNia.Dialogs
             this.Close();
         }
 
-        private void checkBox2_CheckedChanged(object sender, EventArgs e)
+        private void chkActuator_CheckedChanged(object sender, EventArgs e)
         {
             this.pnlAcutator.Enabled = this.chkActuator.Checked;
         }

@@ -56,7 +56,7 @@ namespace BrasaNia
             // The owner is the Welcome form that opened the dialog with ShowDialog(this).
             Welcome welcome = (Welcome)this.Owner;
             welcome.CurrentLanguage.Load();
-            welcome.UpdateTabstrip();
+            welcome.UpdateStatusStrip();
             welcome.UpdateShoppingList();
             welcome.LoadControl(Welcome.Menu.MainMenu);
 
