@@ -128,10 +128,10 @@ namespace BrasaNia.Controls
             this.filter.functionType = FunctionTypes.Single(ft => ft.Id == 1);
             this.filter.actuatorType = VelleVan.Business.ActuatorType.RegulatingElectic;
 
-			VelleVan.Business.Filter.FunctionManager FunctionsLogics = new VelleVan.Business.Filter.FunctionManager();
+			VelleVan.Business.Filter.FunctionManager functionManager = new VelleVan.Business.Filter.FunctionManager();
 
 			this.dgvValves.AutoGenerateColumns = false;
-			Artikellista = FunctionsLogics.SelectValves(this.Articles, this.filter).OrderBy(a => a.Kvs).ToList();
+			Artikellista = functionManager.SelectValves(this.Articles, this.filter).OrderBy(a => a.Kvs).ToList();
 			this.dgvValves.DataSource = Artikellista;
 
 			// A dropdown is refilled only while its own filter is unset (0 or empty). A chosen
@@ -241,11 +241,11 @@ namespace BrasaNia.Controls
 			{
 				VelleVan.Business.ArticleList ArticleList = new VelleVan.Business.ArticleList();
 				VelleVan.Business.Article Valve = (VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem;
-				VelleVan.Business.Filter.FunctionManager FunctionsLogics = new VelleVan.Business.Filter.FunctionManager();
+				VelleVan.Business.Filter.FunctionManager functionManager = new VelleVan.Business.Filter.FunctionManager();
 				
 
 				this.dgvActuators.AutoGenerateColumns = false;
-				List<VelleVan.Business.Article> Artikellista = FunctionsLogics.SelectActuators(this.Articles, Valve, this.filter);
+				List<VelleVan.Business.Article> Artikellista = functionManager.SelectActuators(this.Articles, Valve, this.filter);
 				this.dgvActuators.DataSource = Artikellista;
 
 				// Same rule as the valve filters: only unset actuator filters get their lists

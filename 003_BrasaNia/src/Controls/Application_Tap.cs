@@ -203,13 +203,13 @@ namespace BrasaNia.Controls
                 this.filter.functionType = _ftList.Single(ft => ft.Id == 1);
 
 
-                FunctionManager ftManager = new FunctionManager();
+                FunctionManager functionManager = new FunctionManager();
 
                 // Set before binding so only the columns built in InitializeComponent are shown.
                 dgvValves.AutoGenerateColumns = false;
                 // Sorted by ascending Kvs. The FindIndex below relies on this being the same list
                 // that is bound to the grid.
-                validArticles = ftManager.SelectTap(this.Articles, this.filter).OrderBy(a => a.Kvs).ToList();                
+                validArticles = functionManager.SelectTap(this.Articles, this.filter).OrderBy(a => a.Kvs).ToList();                
             }
             else if (vt == ValveType.Electric)
             {
@@ -224,10 +224,10 @@ namespace BrasaNia.Controls
 
                 this.filter.actuatorType = ActuatorType.RegulatingElectic;
 
-                FunctionManager ftManager = new FunctionManager();
+                FunctionManager functionManager = new FunctionManager();
 
                 dgvValves.AutoGenerateColumns = false;
-                validArticles = ftManager.SelectValves(this.Articles, this.filter).OrderBy(a => a.Kvs).ToList();
+                validArticles = functionManager.SelectValves(this.Articles, this.filter).OrderBy(a => a.Kvs).ToList();
             }
             
             dgvValves.DataSource = validArticles;
@@ -387,10 +387,10 @@ namespace BrasaNia.Controls
                 // Skapa objekt av ladda upp artiklar
                 Article valve = (Article)dgvValves.SelectedRows[0].DataBoundItem;
 
-                FunctionManager ftManager = new FunctionManager();
+                FunctionManager functionManager = new FunctionManager();
 
                 dgvActuators.AutoGenerateColumns = false;
-                List<Article> validArticles = ftManager.SelectActuators(this.Articles, valve, filter);
+                List<Article> validArticles = functionManager.SelectActuators(this.Articles, valve, filter);
                 dgvActuators.DataSource = validArticles;
 
 

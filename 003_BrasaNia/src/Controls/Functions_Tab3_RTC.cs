@@ -111,13 +111,13 @@ namespace BrasaNia.Controls
                 filter.TempDiff = Converters.StringToInt(tbFlowTemp.Text);
             }
 
-            FunctionManager rtcFilter = new FunctionManager();
+            FunctionManager functionManager = new FunctionManager();
 
             dgvValves.AutoGenerateColumns = false;
 
             // The default order is by opening temperature. The header sort later casts DataSource
             // back to List<Article>.
-            List<Article> articles = rtcFilter.SelectRTC(Articles, filter).OrderBy(a => a.OpeningTemp).ToList();
+            List<Article> articles = functionManager.SelectRTC(Articles, filter).OrderBy(a => a.OpeningTemp).ToList();
             dgvValves.DataSource = articles;
 
             // A dropdown is refilled only while its own filter is unset. An active choice keeps

@@ -154,7 +154,7 @@ namespace BrasaNia.Controls
             // Runs first so SelectTap sees articles carrying the current flow in m³/h.
             AddCalculatedFlowToArticle();
 
-            ArticleList FilteredArticleList = new ArticleList();
+            ArticleList articleList = new ArticleList();
             FunctionManager functionManager = new FunctionManager();
 
             // Fill products available with calculated values
@@ -169,23 +169,23 @@ namespace BrasaNia.Controls
             // unset, so a chosen value is not replaced by a list without it. A value of 0 counts
             // as unset.
             if (filter.ValvePressureClass == 0)
-                cbFilterValvePressureClass.DataSource = FilteredArticleList.DistinctPressureClass(filteredList, true);
+                cbFilterValvePressureClass.DataSource = articleList.DistinctPressureClass(filteredList, true);
 
             if (string.IsNullOrEmpty(filter.ValveMaterial))
-                cbFilterMaterial.DataSource = FilteredArticleList.DistinctMaterial(filteredList, true);
+                cbFilterMaterial.DataSource = articleList.DistinctMaterial(filteredList, true);
 
             if (filter.ValveDN == 0)
-                cbFilterValveDN.DataSource = FilteredArticleList.DistinctDN(filteredList, true);
+                cbFilterValveDN.DataSource = articleList.DistinctDN(filteredList, true);
 
             if (string.IsNullOrEmpty(filter.ValveConnection))
-                cbFilterValveConnection.DataSource = FilteredArticleList.DistinctConnection(filteredList, true);
+                cbFilterValveConnection.DataSource = articleList.DistinctConnection(filteredList, true);
 
             if (filter.ValveMediaTempMax == 0)
-                cbFilterValveTempMax.DataSource = FilteredArticleList.DistinctMediaTempMax(filteredList, true);
+                cbFilterValveTempMax.DataSource = articleList.DistinctMediaTempMax(filteredList, true);
 
             // The name matches the DataPropertyName of the NoneReturnValve grid column.
             if (filter.NonReturnValve == null)
-                cbFilterValveNonReturnValve.DataSource = FilteredArticleList.DistinctList(filteredList,"NoneReturnValve", true);
+                cbFilterValveNonReturnValve.DataSource = articleList.DistinctList(filteredList,"NoneReturnValve", true);
 
             // No row stays preselected, and adding to the project needs exactly one selected row.
             dgvValves.ClearSelection();

@@ -38,18 +38,18 @@ namespace BrasaNia.Controls
 
         private void CalculateQualityValue()
         {
-            VelleVan.Business.Calculate.QualityValue function = new VelleVan.Business.Calculate.QualityValue();
+            VelleVan.Business.Calculate.QualityValue qualityValue = new VelleVan.Business.Calculate.QualityValue();
 
             // The unit casts rely on the combo item order matching the ForceUnit and FlowUnit
             // order.
-            function.DP = VelleVan.Business.Helpers.Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), ((ForceUnit)cbDpUnit.SelectedIndex));
-            function.Q = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), ((FlowUnit)cbFlowUnit.SelectedIndex), FlowUnit.CubicMeterPerHour);
+            qualityValue.DP = VelleVan.Business.Helpers.Converters.ConvertForceToKiloPascal(Converters.StringToDouble(tbDP.Text), ((ForceUnit)cbDpUnit.SelectedIndex));
+            qualityValue.Q = VelleVan.Business.Helpers.Converters.ConvertFlowUnit(Converters.StringToDouble(tbFlow.Text), ((FlowUnit)cbFlowUnit.SelectedIndex), FlowUnit.CubicMeterPerHour);
 
             // A non-finite Kv shows as "-" and sets the filter value to 0.
-            if (!Double.IsInfinity(function.Kv) && !Double.IsNaN(function.Kv))
+            if (!Double.IsInfinity(qualityValue.Kv) && !Double.IsNaN(qualityValue.Kv))
             {
-                tbQualityValue.Text = function.Kv.ToString();
-                filter.QualityValue = function.Kv;
+                tbQualityValue.Text = qualityValue.Kv.ToString();
+                filter.QualityValue = qualityValue.Kv;
             }
             else
             {

@@ -156,8 +156,8 @@ namespace BrasaNia.Controls
 
             VelleVan.Business.Filter.FunctionManager functionManager = new FunctionManager();
             dgvValves.AutoGenerateColumns = false;
-            var obj = functionManager.SelectValves(Articles, filter).OrderBy(a => a.Kvs).ToList();
-            dgvValves.DataSource = obj;
+            var valves = functionManager.SelectValves(Articles, filter).OrderBy(a => a.Kvs).ToList();
+            dgvValves.DataSource = valves;
 
             #region add drop down values
             // A list is rebuilt only for filters that are still unset (0 or empty), so a value the
@@ -166,27 +166,27 @@ namespace BrasaNia.Controls
             // FilterValves.
             if (filter.ValvePressureClass == 0)
             {
-                cbFilterValvePressureClass.DataSource = drop.DistinctPressureClass(obj, true);
+                cbFilterValvePressureClass.DataSource = drop.DistinctPressureClass(valves, true);
             }
             if (string.IsNullOrEmpty(filter.ValveMaterial))
             {
-                cbFilterMaterial.DataSource = drop.DistinctMaterial(obj, true);
+                cbFilterMaterial.DataSource = drop.DistinctMaterial(valves, true);
             }
             if (filter.ValveDN == 0)
             {
-                cbFilterValveDN.DataSource = drop.DistinctDN(obj, true);
+                cbFilterValveDN.DataSource = drop.DistinctDN(valves, true);
             }
             if (string.IsNullOrEmpty(filter.ValveConnection))
             {
-                cbFilterValveConnection.DataSource = drop.DistinctList(obj, "Connection1", true);
+                cbFilterValveConnection.DataSource = drop.DistinctList(valves, "Connection1", true);
             }
             if (filter.ValveMediaTempMin == 0)
             {
-                cbFilterValveTempMin.DataSource = drop.DistinctMediaTempMin(obj, true);
+                cbFilterValveTempMin.DataSource = drop.DistinctMediaTempMin(valves, true);
             }
             if (filter.ValveMediaTempMax == 0)
             {
-                cbFilterValveTempMax.DataSource = drop.DistinctMediaTempMax(obj,true);
+                cbFilterValveTempMax.DataSource = drop.DistinctMediaTempMax(valves,true);
             }
             #endregion
 
@@ -194,7 +194,7 @@ namespace BrasaNia.Controls
 
             // Exact double equality on Kvs. A match on row 0 or no match (-1) leaves the scroll
             // position alone.
-            int foundIndex = obj.FindIndex(a => a.Kvs == filter.QualityValueBest);
+            int foundIndex = valves.FindIndex(a => a.Kvs == filter.QualityValueBest);
 
             if (foundIndex > 0)
             {
@@ -217,9 +217,9 @@ namespace BrasaNia.Controls
                 Article valve = (Article)dgvValves.SelectedRows[0].DataBoundItem;
                 VelleVan.Business.Filter.FunctionManager functionManager = new FunctionManager();
                 dgvActuators.AutoGenerateColumns = false;
-                var obj = functionManager.SelectActuators(Articles, valve, filter);
+                var actuators = functionManager.SelectActuators(Articles, valve, filter);
                 
-                dgvActuators.DataSource = obj;
+                dgvActuators.DataSource = actuators;
                 // The column indexes follow the designer order: article number, version, cable.
                 // Reordering the columns breaks this. The same category check in btnAddToList
                 // drops the actuator for these valves.
@@ -248,19 +248,19 @@ namespace BrasaNia.Controls
                 #region add drop down values
                 if (filter.ActuatorPowerSupply == 0)
                 {
-                    cbFilterActuatorVoltage.DataSource = drop.DistinctPowerSupply(obj, true);
+                    cbFilterActuatorVoltage.DataSource = drop.DistinctPowerSupply(actuators, true);
                 }
                 if (string.IsNullOrEmpty(filter.ActuatorRunningTime))
                 {
-                    cbFilterActuatorRunningTime.DataSource = drop.DistinctRunningTimeSec(obj, true);
+                    cbFilterActuatorRunningTime.DataSource = drop.DistinctRunningTimeSec(actuators, true);
                 }
                 if (string.IsNullOrEmpty(filter.ActuatorControlSignal))
                 {
-                    cbFilterActuatorControl.DataSource = drop.DistinctControlSignal(obj, true);
+                    cbFilterActuatorControl.DataSource = drop.DistinctControlSignal(actuators, true);
                 }
                 if (filter.ActuatorIPClassification == 0)
                 {
-                    cbFilterActuatorIPrating.DataSource = drop.DistinctIpClassification(obj, true);
+                    cbFilterActuatorIPrating.DataSource = drop.DistinctIpClassification(actuators, true);
                 }
                 #endregion
 

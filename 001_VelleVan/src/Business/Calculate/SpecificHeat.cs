@@ -4,11 +4,11 @@ namespace VelleVan.Business.Calculate
 {
     public class SpecificHeat
     {
-        public static double Calculate(VelleVan.Business.SpecificHeat Glycol, double Persent)
+        public static double Calculate(VelleVan.Business.SpecificHeat medium, double Persent)
         {
             double waterC = 4.18;
             double GlycolCp = 0;
-            switch (Glycol)
+            switch (medium)
             {
                 case VelleVan.Business.SpecificHeat.EthyleneGlycol:
                     GlycolCp = 2.4;
@@ -24,10 +24,7 @@ namespace VelleVan.Business.Calculate
                 
             // This is a linear blend. For example, 30% ethylene glycol gives 0.3*2.4 + 0.7*4.18 =
             // 3.646.
-            double SpecificHeat = Persent * GlycolCp + (1 - Persent) * waterC;
-          
-
-            return SpecificHeat;
+            return Persent * GlycolCp + (1 - Persent) * waterC;
         }
     }
 }

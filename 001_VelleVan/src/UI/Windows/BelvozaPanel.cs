@@ -17,38 +17,37 @@ namespace VelleVan.UI.Windows
         /// <summary>
         /// The border is built from four 4-pixel docked labels, not from BorderStyle. It is built
         /// at creation time, so designer-set TextId and BelvozaFontSize already apply.
-        /// lblTopBorder docks at the bottom and lblBottomBorder at the top.
         /// </summary>
         protected override void OnCreateControl()
         {
-            Color leftRightBorderColor = Color.FromArgb(155, 157, 158);
+            Color borderColor = Color.FromArgb(155, 157, 158);
             Label lblLeftBorder = new Label();
-            lblLeftBorder.BackColor = leftRightBorderColor;
+            lblLeftBorder.BackColor = borderColor;
             lblLeftBorder.Text = "";
             lblLeftBorder.Dock = DockStyle.Left;
             lblLeftBorder.Width = 4;
             lblLeftBorder.AutoSize = false;
             this.Controls.Add(lblLeftBorder);
             Label lblRightBorder = new Label();
-            lblRightBorder.BackColor = leftRightBorderColor;
+            lblRightBorder.BackColor = borderColor;
             lblRightBorder.Text = "";
             lblRightBorder.Dock = DockStyle.Right;
             lblRightBorder.Width = 4;
             lblRightBorder.AutoSize = false;
             this.Controls.Add(lblRightBorder);
-            Label lblTopBorder = new Label();
-            lblTopBorder.BackColor = leftRightBorderColor;
-            lblTopBorder.Text = "";
-            lblTopBorder.Dock = DockStyle.Bottom;
-            lblTopBorder.Height = 4;
-            lblTopBorder.AutoSize = false;
-            this.Controls.Add(lblTopBorder);
             Label lblBottomBorder = new Label();
-            lblBottomBorder.BackColor = leftRightBorderColor;
+            lblBottomBorder.BackColor = borderColor;
             lblBottomBorder.Text = "";
-            lblBottomBorder.Dock = DockStyle.Top;
+            lblBottomBorder.Dock = DockStyle.Bottom;
             lblBottomBorder.Height = 4;
             lblBottomBorder.AutoSize = false;
+            this.Controls.Add(lblBottomBorder);
+            Label lblTopBorder = new Label();
+            lblTopBorder.BackColor = borderColor;
+            lblTopBorder.Text = "";
+            lblTopBorder.Dock = DockStyle.Top;
+            lblTopBorder.Height = 4;
+            lblTopBorder.AutoSize = false;
             // With a positive TextId a title label is added. Top -4 raises it into the top edge.
             // Top padding of 8 moves every docked control, the border strips included, down 8
             // pixels to make room for it.
@@ -71,7 +70,7 @@ namespace VelleVan.UI.Windows
                 this.Controls.Add(lbl);
                 this.Padding = new Padding(0, 8, 0, 0);
             }
-            this.Controls.Add(lblBottomBorder);
+            this.Controls.Add(lblTopBorder);
             // The base call comes after the border and title controls have been added to Controls.
             base.OnCreateControl();
         }
