@@ -153,7 +153,7 @@ namespace VelleVan.Business
                 this.CalculatedDifferencePreasure = System.Math.Round(DeltaPressure, 1);
 
                 // Calculate PumpDP Only for pump.
-                if (this.CategoryId == 4)
+                if (this.CategoryId == (int)ArticleCategory.LoadUnit)
                 {
                     // The pump curve coefficients A, B and C expect flow in litres per minute, so
                     // the m3/h value is converted first.

@@ -126,7 +126,7 @@ namespace BrasaNia.Controls
 
             var functionTypes = new FunctionTypeManager().Load();
             // Single throws if no function type, or more than one, has Id 1.
-            filter.functionType = functionTypes.Single(ft => ft.Id == 1);
+            filter.functionType = functionTypes.Single(ft => ft.Id == (int)FunctionTypes.No1);
 
             if (vt == ValveType.Thermostatic)
             {
@@ -479,7 +479,7 @@ namespace BrasaNia.Controls
             double d = Converters.StringToDouble(tbDpPump.Text) - Converters.StringToDouble(tbDpSystem.Text);
             if (d != 0)
             {
-                cbDpUnit.SelectedIndex = 0;
+                cbDpUnit.SelectedIndex = (int)ForceUnit.kPascal;
                 tbDP.Text = d.ToString("F2");
                 tbDP.Enabled = false;
                 cbDpUnit.Enabled = false;
@@ -582,7 +582,7 @@ namespace BrasaNia.Controls
                 valve = ((Article)dgvValves.SelectedRows[0].DataBoundItem).ArticleNo;
                 // An actuator is added only if the valve's CategoryId is not 8 and exactly one
                 // actuator row is selected.
-                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != 8 && dgvActuators.SelectedRows.Count == 1)
+                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != (int)ArticleCategory.ChangeOverValve && dgvActuators.SelectedRows.Count == 1)
                 {
                     actuator = ((Article)dgvActuators.SelectedRows[0].DataBoundItem).ArticleNo;
                 }

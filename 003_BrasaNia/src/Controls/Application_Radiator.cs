@@ -122,10 +122,10 @@ namespace BrasaNia.Controls
 			VelleVan.Business.ArticleList ArticleList = new VelleVan.Business.ArticleList();
 			List<VelleVan.Business.Article> Artikellista = null;
 
-			List<VelleVan.Business.Filter.FunctionType> FunctionTypes = new VelleVan.Business.Filter.FunctionTypeManager().Load();
+			List<VelleVan.Business.Filter.FunctionType> functionTypes = new VelleVan.Business.Filter.FunctionTypeManager().Load();
 
             // Single throws if the loaded function types hold no Id 1, or more than one.
-            this.filter.functionType = FunctionTypes.Single(ft => ft.Id == 1);
+            this.filter.functionType = functionTypes.Single(ft => ft.Id == (int)VelleVan.Business.Filter.FunctionTypes.No1);
             this.filter.actuatorType = VelleVan.Business.ActuatorType.RegulatingElectic;
 
 			VelleVan.Business.Filter.FunctionManager functionManager = new VelleVan.Business.Filter.FunctionManager();
@@ -520,7 +520,7 @@ namespace BrasaNia.Controls
         {
             // The unit is set to kPa before tbDP.Text changes. The TextChanged handler then
             // converts the new value as kPa, which is the unit of both panel inputs.
-            this.cbDpUnit.SelectedIndex = 0;
+            this.cbDpUnit.SelectedIndex = (int)ForceUnit.kPascal;
             // Pump ΔP minus system ΔP, both in kPa. For example, 40 − 25 gives 15.00. Any non-zero
             // result is taken.
             double dDp = Converters.StringToDouble(this.tbDpPump.Text) - Converters.StringToDouble(this.tbDpSystem.Text);
@@ -528,7 +528,7 @@ namespace BrasaNia.Controls
             if (dDp != 0)
             {
                 this.tbDP.Text = dDp.ToString("F2");
-                this.cbDpUnit.SelectedIndex = 0;
+                this.cbDpUnit.SelectedIndex = (int)ForceUnit.kPascal;
                 // A derived ΔP locks manual entry and the unit. A zero result unlocks both and
                 // clears the field for typing.
                 this.tbDP.Enabled = false;
@@ -638,7 +638,7 @@ namespace BrasaNia.Controls
                 ValveArticleNo = ((VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem).ArticleNo;
                 // A valve with CategoryId 8 is added without an actuator, even if an actuator row
                 // is selected.
-                if (((VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != 8)
+                if (((VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != (int)VelleVan.Business.ArticleCategory.ChangeOverValve)
                 {
                     if (this.dgvActuators.SelectedRows.Count == 1)
                     {

@@ -76,7 +76,7 @@ namespace BrasaNia.Controls
                 tbFlow.Text = f.Q.ToString();
                 // Index 1 is "m³/h" in the designer's item list. Later conversions read tbFlow in
                 // the selected unit, so this unit must stay set after Q is written.
-                cbFlowUnit.SelectedIndex = 1;
+                cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
             }
             else
             {
@@ -141,7 +141,7 @@ namespace BrasaNia.Controls
                 filter.TempReturn = 0;
                 List<FunctionType> functionTypes = new FunctionTypeManager().Load();
                 // Single throws unless exactly one loaded function type has Id 1.
-                filter.functionType = functionTypes.Single(ft => ft.Id == 1);
+                filter.functionType = functionTypes.Single(ft => ft.Id == (int)FunctionTypes.No1);
                 filter.actuatorType = ActuatorType.RegulatingElectic;
 
                 FunctionManager fManager = new FunctionManager();
@@ -478,7 +478,7 @@ namespace BrasaNia.Controls
 
             if (dp != 0)
             {
-                cbDpUnit.SelectedIndex = 0;
+                cbDpUnit.SelectedIndex = (int)ForceUnit.kPascal;
                 tbDP.Text = dp.ToString("F2");
                 tbDP.Enabled = false;
                 cbDpUnit.Enabled = false;
@@ -570,7 +570,7 @@ namespace BrasaNia.Controls
                 articleNo = ((Article)dgvValves.SelectedRows[0].DataBoundItem).ArticleNo;
 
                 // Valves with CategoryId 8 are added without an actuator.
-                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != 8)
+                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != (int)ArticleCategory.ChangeOverValve)
                 {
                     if (dgvActuators.SelectedRows.Count == 1)
                     {

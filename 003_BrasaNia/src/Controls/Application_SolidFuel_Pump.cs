@@ -74,7 +74,7 @@ namespace BrasaNia.Controls
                 // Index 1 is "m³/h" in the designer list, so the flow just written is read as
                 // m³/h. The index is set after the text, so the unit label is refreshed again when
                 // the index changes.
-                cbFlowUnit.SelectedIndex = 1;
+                cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
 
                 FilterProducts();
             }

@@ -166,7 +166,7 @@ namespace BrasaNia.Controls
 
             // Index 0 is "l/s", the unit the sums above are in. cbFlowUnit is hidden, so this is
             // always the popup's flow unit.
-            cbFlowUnit.SelectedIndex = 0;
+            cbFlowUnit.SelectedIndex = (int)FlowUnit.LitrePerSecond;
             // take calculated flow to flow textbox and convert flowunit to l/s
             tbFlow.Text = flow.ToString("0.##");
         }
@@ -200,7 +200,7 @@ namespace BrasaNia.Controls
                 // Hämta TV från manager
                 List<FunctionType> _ftList = new FunctionTypeManager().Load();
                 // Filtrera fram TV
-                this.filter.functionType = _ftList.Single(ft => ft.Id == 1);
+                this.filter.functionType = _ftList.Single(ft => ft.Id == (int)FunctionTypes.No1);
 
 
                 FunctionManager functionManager = new FunctionManager();
@@ -220,7 +220,7 @@ namespace BrasaNia.Controls
                 List<FunctionType> _ftList = new FunctionTypeManager().Load();
                 // Single throws unless exactly one function type has Id 1. Both branches use the
                 // same Id.
-                this.filter.functionType = _ftList.Single(ft => ft.Id == 1);
+                this.filter.functionType = _ftList.Single(ft => ft.Id == (int)FunctionTypes.No1);
 
                 this.filter.actuatorType = ActuatorType.RegulatingElectic;
 
@@ -763,7 +763,7 @@ namespace BrasaNia.Controls
                 string _valveArticleNo = ((Article)dgvValves.SelectedRows[0].DataBoundItem).ArticleNo;
 
                 // Articles in category 8 are added without an actuator, even if one is selected.
-                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != 8)
+                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != (int)ArticleCategory.ChangeOverValve)
                 {
                     if (dgvActuators.SelectedRows.Count == 1)
                     {

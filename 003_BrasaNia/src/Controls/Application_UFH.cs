@@ -110,7 +110,7 @@ namespace BrasaNia.Controls
 
             // Single throws if the loaded function types hold no entry with Id 1, or more than
             // one.
-            filter.functionType = functionTypes.Single(ft => ft.Id == 1); 
+            filter.functionType = functionTypes.Single(ft => ft.Id == (int)FunctionTypes.No1); 
             filter.ValveDPmax = VelleVan.Business.Helpers.Converters.ConvertForceToKiloPascal(VelleVan.Business.Helpers.Converters.StringToDouble(tbDP.Text), (VelleVan.Business.ForceUnit)cbDpUnit.SelectedIndex);
 
 
@@ -382,7 +382,7 @@ namespace BrasaNia.Controls
             double result = Converters.StringToDouble(tbDpPump.Text) - Converters.StringToDouble(tbDpSystem.Text);
             if (result != 0)
             {
-                cbDpUnit.SelectedIndex = 0;
+                cbDpUnit.SelectedIndex = (int)VelleVan.Business.ForceUnit.kPascal;
                 tbDP.Text = result.ToString("F2");
                 tbDP.Enabled = false;
                 cbDpUnit.Enabled = false;
@@ -504,7 +504,7 @@ namespace BrasaNia.Controls
                 valveArtNo = ((VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem).ArticleNo;
                 // A valve with CategoryId 8 is added without an actuator, even when an actuator
                 // row is selected.
-                if (((VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != 8 && dgvActuators.SelectedRows.Count == 1)
+                if (((VelleVan.Business.Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != (int)VelleVan.Business.ArticleCategory.ChangeOverValve && dgvActuators.SelectedRows.Count == 1)
                     actuatorArtNo = ((VelleVan.Business.Article)dgvActuators.SelectedRows[0].DataBoundItem).ArticleNo;
             }
             // Empty article numbers are passed when nothing is selected. DeltaP is passed as

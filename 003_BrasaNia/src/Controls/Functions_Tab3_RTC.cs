@@ -85,7 +85,7 @@ namespace BrasaNia.Controls
                 // The unit is switched to index 1 (m³/h) before the text is set. Setting
                 // tbFlow.Text fires CalculateQualityValue, which reads the unit index at that
                 // moment.
-                this.cbFlowUnit.SelectedIndex = 1;
+                this.cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
                 this.tbFlow.Text = calcFlow.Q.ToString();
                 FilterProducts();
             }

@@ -116,7 +116,7 @@ namespace BrasaNia.Controls
                 // moment.
                 tbFlow.ReadOnly = true;
                 cbFlowUnit.Enabled = false;
-                cbFlowUnit.SelectedIndex = 0;
+                cbFlowUnit.SelectedIndex = (int)FlowUnit.LitrePerSecond;
 
                 tbFlow.Text = flow.ToString("0.##");
                 tbDP.Focus();

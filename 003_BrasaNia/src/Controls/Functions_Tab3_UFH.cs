@@ -83,7 +83,7 @@ namespace BrasaNia.Controls
                 // Switch to m³/h before writing the flow. Setting tbFlow.Text fires
                 // tbFlow_TextChanged, which converts the text using the unit selected at that
                 // moment.
-                cbFlowUnit.SelectedIndex = 1;
+                cbFlowUnit.SelectedIndex = (int)FlowUnit.CubicMeterPerHour;
                 tbFlow.Text = flowFunction.Q.ToString();
 
                 // The flow stays locked until the calculator is confirmed with an empty field.

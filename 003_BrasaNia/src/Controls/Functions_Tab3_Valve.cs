@@ -223,7 +223,7 @@ namespace BrasaNia.Controls
                 // The column indexes follow the designer order: article number, version, cable.
                 // Reordering the columns breaks this. The same category check in btnAddToList
                 // drops the actuator for these valves.
-                if (valve.CategoryId == 8)
+                if (valve.CategoryId == (int)ArticleCategory.ChangeOverValve)
                 {
                     dgvActuators.Columns[0].Visible = false;
                     dgvActuators.Columns[1].Visible = false;
@@ -531,7 +531,7 @@ namespace BrasaNia.Controls
         {
             // hide valve type category
             #region valveType
-            if (filter.functionType.Id == 1)
+            if (filter.functionType.Id == (int)FunctionTypes.No1)
             {
                 filter.valveType = ArticleCategory.SelectAll;
             }
@@ -648,7 +648,7 @@ namespace BrasaNia.Controls
             {
                     articleV = (Article)dgvValves.SelectedRows[0].DataBoundItem;
                     valveArticleNo = articleV.ArticleNo;
-                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != 8)
+                if (((Article)dgvValves.SelectedRows[0].DataBoundItem).CategoryId != (int)ArticleCategory.ChangeOverValve)
                 {
                     if (dgvActuators.SelectedRows.Count == 1)
                     {

@@ -19,7 +19,7 @@ namespace VelleVan.Business.Filter
                 switch (filter.actuatorType)
                 {
                     case ActuatorType.ElChangeOver:
-                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == 8);
+                        query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == (int)ArticleCategory.ChangeOverValve);
                         break;
 
                     case ActuatorType.El3p:
@@ -62,7 +62,7 @@ namespace VelleVan.Business.Filter
                 // mixing limit, while linear valves compare the undivided value against the
                 // cavitation limit. && binds tighter than ||, so each category's pressure test
                 // stays paired with its own category check.
-                query = query.Where(a => a.Mixing && ((a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == 8) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureMixing || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
+                query = query.Where(a => a.Mixing && ((a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == (int)ArticleCategory.ChangeOverValve) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureMixing || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
             }
 
             if (filter.functionType.Other)
@@ -73,7 +73,7 @@ namespace VelleVan.Business.Filter
             if (filter.functionType.Diverting)
             {
                 // Same pairing as for mixing, but zone-type articles use the diverting limit.
-                query = query.Where(a => a.Diverting && ((a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == 8) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureDiverting || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
+                query = query.Where(a => a.Diverting && ((a.CategoryId == (int)ArticleCategory.RotaryValve || a.CategoryId == (int)ArticleCategory.ChangeOverValve) && (a.CalculatedDifferencePreasure / 100) <= a.MaxDifferencePreasureDiverting || (a.CategoryId == (int)ArticleCategory.LinearValve && a.CalculatedDifferencePreasure <= a.MaxDeltaCavitationKpa)));
             }
 
             // The capacity band is chosen after the function and pressure checks but before size,
@@ -143,20 +143,20 @@ namespace VelleVan.Business.Filter
 
             if (filter.actuatorType == ActuatorType.El2pSpringReturn || filter.actuatorType == ActuatorType.ElPropSpringReturn)
             {
-               if(filter.functionType.Id == 1 || filter.functionType.Id == 6)
+               if(filter.functionType.Id == (int)FunctionTypes.No1 || filter.functionType.Id == (int)FunctionTypes.No6)
                 {
                     // With spring return, function ids 1 and 6 are limited to series 3F or series
                     // starting with VL, and ids 3 and 8 to 4F. Any other id adds no series limit.
                     query = query.Where(x => x.Serie == "3F" || x.Serie.StartsWith("VL"));
                 }
-               else if (filter.functionType.Id == 3 || filter.functionType.Id == 8)
+               else if (filter.functionType.Id == (int)FunctionTypes.No3 || filter.functionType.Id == (int)FunctionTypes.No8)
                 {
                     query = query.Where(x => x.Serie == "4F");
                 }
             }
             else if (filter.actuatorType == ActuatorType.ElConst || filter.actuatorType == ActuatorType.ElIndoor || filter.actuatorType == ActuatorType.ElOutdoor || filter.actuatorType == ActuatorType.ElOutdoorIndoor)
             {
-                if (filter.functionType.Id == 1 || filter.functionType.Id == 2)
+                if (filter.functionType.Id == (int)FunctionTypes.No1 || filter.functionType.Id == (int)FunctionTypes.No2)
                 {
                     if (filter.actuatorType != ActuatorType.ElConst)
                     {
@@ -170,7 +170,7 @@ namespace VelleVan.Business.Filter
                         }
                     }
                 }
-                else if (filter.functionType.Id == 3 || filter.functionType.Id == 4)
+                else if (filter.functionType.Id == (int)FunctionTypes.No3 || filter.functionType.Id == (int)FunctionTypes.No4)
                 {
                     query = query.Where(x => x.Serie.StartsWith("VRG14", StringComparison.CurrentCultureIgnoreCase) || x.Serie == "4F");
                     // 4F remains only for the outdoor and constant types. Serie must be non-null
@@ -195,7 +195,7 @@ namespace VelleVan.Business.Filter
 
             if (article.CategoryId == (int)ArticleCategory.RotaryValve)
             {
-                query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryActuator || a.CategoryId == 3);
+                query = query.Where(a => a.CategoryId == (int)ArticleCategory.RotaryActuator || a.CategoryId == (int)ArticleCategory.Regulating);
                 // The actuator must provide at least the valve's torque and twist angle.
                 query = query.Where(a => a.Torque >= article.Torque && a.AngleOfTwist >= article.AngleOfTwist);
 
@@ -237,11 +237,11 @@ namespace VelleVan.Business.Filter
                     query = query.Where(a => a.InterfaceB);
                 }
             }
-            else if (article.CategoryId == 10)
+            else if (article.CategoryId == (int)ArticleCategory.FancoilValve)
             {
-                query = query.Where(a => a.CategoryId == 11);
+                query = query.Where(a => a.CategoryId == (int)ArticleCategory.FancoilActuator);
             }
-            else if (article.CategoryId == 8 || article.CategoryId == 9)
+            else if (article.CategoryId == (int)ArticleCategory.ChangeOverValve || article.CategoryId == (int)ArticleCategory.Zone)
             {
                  return new List<Article>() { article };
             }
@@ -382,7 +382,7 @@ namespace VelleVan.Business.Filter
         {
             var query = articles.AsQueryable();
 
-            query = query.Where(a => a.CategoryId == 4 &&  a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern);
+            query = query.Where(a => a.CategoryId == (int)ArticleCategory.LoadUnit &&  a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern);
 
             if (filter.Insulation != null)
             {
@@ -492,7 +492,7 @@ namespace VelleVan.Business.Filter
 
             // The categories below all filter category 5 articles, told apart by the Ufh, tap
             // water or change-over flag.
-            query = query.Where(a => a.CategoryId == 5 && a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern && a.Ufh == true);
+            query = query.Where(a => a.CategoryId == (int)ArticleCategory.Termostatic && a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern && a.Ufh == true);
 
             if (filter.functionType.Mixing)
             {
@@ -573,7 +573,7 @@ namespace VelleVan.Business.Filter
 
             // Tap water units must also be approved for drinking water. Tap units have no
             // ValveDPmax check before the band is picked.
-            query = query.Where(a => a.CategoryId == 5 && a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern && a.IsTapWater && a.IsDrinkingWaterApproved);
+            query = query.Where(a => a.CategoryId == (int)ArticleCategory.Termostatic && a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern && a.IsTapWater && a.IsDrinkingWaterApproved);
 
             if (filter.functionType.Mixing)
             {
@@ -652,7 +652,7 @@ namespace VelleVan.Business.Filter
         {
             var query = articles.AsQueryable();
 
-            query = query.Where(a => a.CategoryId == 5 && a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern && a.IsChangeOver == true);
+            query = query.Where(a => a.CategoryId == (int)ArticleCategory.Termostatic && a.FlowWays == filter.functionType.Flows && a.FlowPattern == filter.functionType.FlowPattern && a.IsChangeOver == true);
 
             if (filter.functionType.Mixing)
             {

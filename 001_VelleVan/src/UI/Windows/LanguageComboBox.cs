@@ -50,7 +50,7 @@ namespace VelleVan.UI.Windows
                         Items.Add(baseForm.CurrentLanguage.GetText(109));
                         Items.Add(baseForm.CurrentLanguage.GetText(110));
                         Items.Add(baseForm.CurrentLanguage.GetText(111));
-                        SelectedIndex = 0;
+                        SelectedIndex = (int)SpecificHeat.Water;
                         break;
                     case EnumComboBoxTypes.Cable:
                         Items.Add("");
