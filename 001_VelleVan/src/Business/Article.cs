@@ -146,10 +146,9 @@ namespace VelleVan.Business
                 this.calculatedFlow = value;
 
                 // Calculate Diferencepressure
-                double DeltaPressure = 0.0;
                 // Kv relation with flow in m3/h: dp = 100 * (Q / Kvs)^2 kPa. Example: Q = 2, Kvs =
                 // 4 gives 100 * 0.25 = 25.0. A Kvs of 0 gives infinity or NaN instead of throwing.
-                DeltaPressure = 100.0 * System.Math.Pow(value / this.Kvs, 2);
+                double DeltaPressure = 100.0 * System.Math.Pow(value / this.Kvs, 2);
                 this.CalculatedDifferencePreasure = System.Math.Round(DeltaPressure, 1);
 
                 // Calculate PumpDP Only for pump.

@@ -656,7 +656,7 @@ namespace BrasaNia.Controls
 
 
             // The dialog is shown without blocking, owned by the parent form.
-            frmAddToShoppingList.Show((IWin32Window)base.ParentForm);
+            frmAddToShoppingList.Show(base.ParentForm);
         }
 
         

@@ -208,7 +208,7 @@ namespace BrasaNia.Controls
                     control_one.Dock = DockStyle.Fill;
                     tabs.Controls.Add(control_one);
                     btnTab1.Image = Images.step_1;
-                    lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(103).ToString();
+                    lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(103);
                     break;
                 case 2:
                     tabs.Controls.Clear();
@@ -222,7 +222,7 @@ namespace BrasaNia.Controls
                     btnTab2.Image = Images.step_2;
                     // Once reached, step 2 stays enabled, so the user can return to it later.
                     btnTab2.Enabled = true;
-                    lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(104).ToString();
+                    lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(104);
                     break;
                 // Steps 1 and 2 clear the panel, so the step 3 panel last placed is put back as it was.
                 case 3:
@@ -233,7 +233,7 @@ namespace BrasaNia.Controls
                     }
                     btnTab3.Image = Images.step_3;
                     btnTab3.Enabled = true;
-                    lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(105).ToString();
+                    lblHeader.Text = ((Welcome)this.ParentForm).CurrentLanguage.GetText(105);
                     break;
                 default:
                     break;

@@ -131,7 +131,7 @@ namespace BrasaNia.Controls
 
         private void Functions_Tab3_ChangeOver_Load(object sender, EventArgs e)
         {
-            pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
+            pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName);
             FilterProducts();
         }
 

@@ -251,7 +251,7 @@ namespace BrasaNia.Controls
         private void Functions_Tab3_RTC_Load(object sender, EventArgs e)
         {
             // The function type's ImageName serves as the resource key for the header picture.
-            pbType.Image = (Bitmap)Images_function.ResourceManager.GetObject(this.filter.functionType.ImageName.ToString());
+            pbType.Image = (Bitmap)Images_function.ResourceManager.GetObject(this.filter.functionType.ImageName);
             ChangePumpType();
         }
 

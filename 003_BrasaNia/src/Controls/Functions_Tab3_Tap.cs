@@ -316,7 +316,7 @@ namespace BrasaNia.Controls
 
         private void Functions_Tab3_Tap_Load(object sender, EventArgs e)
         {
-            pbType.Image = (Bitmap) Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
+            pbType.Image = (Bitmap) Images_function.ResourceManager.GetObject(filter.functionType.ImageName);
             FilterProducts();
             tbFlow.Focus();
         }

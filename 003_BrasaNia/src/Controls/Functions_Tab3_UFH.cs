@@ -209,7 +209,7 @@ namespace BrasaNia.Controls
         private void Functions_Tab3_UFH_Load(object sender, EventArgs e)
         {
             // filter must be assigned before the control loads.
-            pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
+            pbType.Image = (Image)Images_function.ResourceManager.GetObject(filter.functionType.ImageName);
             // The article list is shared with the other step 3 panels, so it gets this panel's flow first.
             AddCalculatedFlowToArticle();
             FilterProducts();

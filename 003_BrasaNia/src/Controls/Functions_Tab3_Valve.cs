@@ -582,7 +582,7 @@ namespace BrasaNia.Controls
 
             // ResourceManager.GetObject returns null for an unknown name, which leaves pbType
             // empty.
-            pbType.Image = (Bitmap)Images_function.ResourceManager.GetObject(filter.functionType.ImageName.ToString());
+            pbType.Image = (Bitmap)Images_function.ResourceManager.GetObject(filter.functionType.ImageName);
             // Runs after filter.valveType is set above, so the first list already honours the
             // function type.
             FilterValves();

@@ -119,10 +119,6 @@ namespace BrasaNia.Dialogs
             pnlValve.Enabled = false;
 
             Article article = new Article();
-            TextDictionary currentLanguage = new TextDictionary();
-            currentLanguage.Load();
-            SerieList serieList = new SerieList(ref currentLanguage);
-            serieList.Load();
 
             // Valves
             if (valveArticleNo.Length > 0)

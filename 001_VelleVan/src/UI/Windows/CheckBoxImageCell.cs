@@ -20,7 +20,6 @@ namespace VelleVan.UI.Windows
             System.Drawing.Bitmap image = Business.Images_category.none;
 
             bool checkBoxBool = false;
-            CheckBoxImageColumn checkBoxCol = OwningColumn as CheckBoxImageColumn;
 
             if (value is bool)
             {
