@@ -69,7 +69,7 @@ namespace BrasaNia.Controls
             this.colArticel = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colRev = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.HasCable = new VelleVan.UI.Windows.CheckBoxImageColumn();
-            this.Voltageget = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
+            this.colVoltage = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.ControlSignal = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colRunningTime2 = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colAuxSwitch = new VelleVan.UI.Windows.CheckBoxImageColumn();
@@ -95,7 +95,7 @@ namespace BrasaNia.Controls
             this.Column2 = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colConnection1 = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colConnection = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
-            this.H = new VelleVan.UI.Windows.CheckBoxImageColumn();
+            this.colMixedConnections = new VelleVan.UI.Windows.CheckBoxImageColumn();
             this.Column4 = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colMaxMedieTemp = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
             this.colMinMedieTemp = new VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn();
@@ -459,7 +459,7 @@ namespace BrasaNia.Controls
                     this.colArticel,
                     this.colRev,
                     this.HasCable,
-                    this.Voltageget,
+                    this.colVoltage,
                     this.ControlSignal,
                     this.colRunningTime2,
                     this.colAuxSwitch,
@@ -517,17 +517,17 @@ namespace BrasaNia.Controls
             this.HasCable.ToolTipTextId = 0;
             this.HasCable.Width = 45;
             // 
-            // Voltageget
+            // colVoltage
             // 
-            this.Voltageget.DataPropertyName = "PowerSupply";
+            this.colVoltage.DataPropertyName = "PowerSupply";
             dataGridViewCellStyle3.Alignment = System.Windows.Forms.DataGridViewContentAlignment.MiddleRight;
-            this.Voltageget.DefaultCellStyle = dataGridViewCellStyle3;
-            this.Voltageget.HeaderText = "Voltage";
-            this.Voltageget.Name = "LanguageDataGridViewTextBoxColumn3";
-            this.Voltageget.ReadOnly = true;
-            this.Voltageget.TextId = 85;
-            this.Voltageget.ToolTipTextId = 2232;
-            this.Voltageget.Width = 55;
+            this.colVoltage.DefaultCellStyle = dataGridViewCellStyle3;
+            this.colVoltage.HeaderText = "Voltage";
+            this.colVoltage.Name = "LanguageDataGridViewTextBoxColumn3";
+            this.colVoltage.ReadOnly = true;
+            this.colVoltage.TextId = 85;
+            this.colVoltage.ToolTipTextId = 2232;
+            this.colVoltage.Width = 55;
             // 
             // ControlSignal
             // 
@@ -805,7 +805,7 @@ namespace BrasaNia.Controls
                     this.Column2,
                     this.colConnection1,
                     this.colConnection,
-                    this.H,
+                    this.colMixedConnections,
                     this.Column4,
                     this.colMaxMedieTemp,
                     this.colMinMedieTemp,
@@ -889,19 +889,19 @@ namespace BrasaNia.Controls
             this.colConnection.ToolTipTextId = 2217;
             this.colConnection.Width = 73;
             // 
-            // H
+            // colMixedConnections
             // 
-            this.H.DataPropertyName = "MixedConnections";
-            this.H.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
-            this.H.FillWeight = 30F;
-            this.H.HeaderText = "M";
-            this.H.Name = "MixedConnections";
-            this.H.ReadOnly = true;
-            this.H.Resizable = System.Windows.Forms.DataGridViewTriState.True;
-            this.H.TextId = 0;
-            this.H.ToolTipText = "Mixed Connections";
-            this.H.ToolTipTextId = 2218;
-            this.H.Width = 30;
+            this.colMixedConnections.DataPropertyName = "MixedConnections";
+            this.colMixedConnections.DefaultCategoryImage = VelleVan.Business.ArticleCategory.SelectAll;
+            this.colMixedConnections.FillWeight = 30F;
+            this.colMixedConnections.HeaderText = "M";
+            this.colMixedConnections.Name = "MixedConnections";
+            this.colMixedConnections.ReadOnly = true;
+            this.colMixedConnections.Resizable = System.Windows.Forms.DataGridViewTriState.True;
+            this.colMixedConnections.TextId = 0;
+            this.colMixedConnections.ToolTipText = "Mixed Connections";
+            this.colMixedConnections.ToolTipTextId = 2218;
+            this.colMixedConnections.Width = 30;
             // 
             // Column4
             // 
@@ -1670,7 +1670,7 @@ namespace BrasaNia.Controls
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn Column2;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colConnection1;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colConnection;
-        private VelleVan.UI.Windows.CheckBoxImageColumn H;
+        private VelleVan.UI.Windows.CheckBoxImageColumn colMixedConnections;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn Column4;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colMaxMedieTemp;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colMinMedieTemp;
@@ -1688,7 +1688,7 @@ namespace BrasaNia.Controls
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colArticel;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colRev;
         private VelleVan.UI.Windows.CheckBoxImageColumn HasCable;
-        private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn Voltageget;
+        private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colVoltage;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn ControlSignal;
         private VelleVan.UI.Windows.LanguageDataGridViewTextBoxColumn colRunningTime2;
         private VelleVan.UI.Windows.CheckBoxImageColumn colAuxSwitch;
