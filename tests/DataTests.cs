@@ -106,7 +106,7 @@ namespace Tests
         {
             HashSet<int> used = new HashSet<int>();
             foreach (string file in Directory.GetFiles(TestDataFolder.RepositoryRoot, "*.cs", SearchOption.AllDirectories)
-                .Where(f => (f.Contains("003_BrasaNia") || f.Contains("001_VelleVan")) && !f.Contains("_o1") && !f.Contains(Path.DirectorySeparatorChar + "obj" + Path.DirectorySeparatorChar)))
+                .Where(f => (f.Contains(Path.DirectorySeparatorChar + "BrasaNia" + Path.DirectorySeparatorChar) || f.Contains(Path.DirectorySeparatorChar + "VelleVan" + Path.DirectorySeparatorChar)) && !f.Contains("_o1") && !f.Contains(Path.DirectorySeparatorChar + "obj" + Path.DirectorySeparatorChar)))
             {
                 foreach (Match match in Regex.Matches(File.ReadAllText(file), @"(?:TextId\s*=\s*|GetText\()(\d+)"))
                 {
@@ -115,7 +115,7 @@ namespace Tests
             }
 
             used.Remove(0);
-            string[] files = Directory.GetFiles(Path.Combine(TestDataFolder.RepositoryRoot, "003_BrasaNia", "Data", "Languages"), "Texts_*.xml");
+            string[] files = Directory.GetFiles(Path.Combine(TestDataFolder.RepositoryRoot, "BrasaNia", "Data", "Languages"), "Texts_*.xml");
             Assert.Equal(2, files.Length);
             foreach (string file in files)
             {

@@ -23,7 +23,7 @@ namespace Tests
             Directory.CreateDirectory(Path.Combine(data, "UserData"));
             if (withShippedData)
             {
-                Copy(Path.Combine(RepositoryRoot, "003_BrasaNia", "Data"), data);
+                Copy(Path.Combine(RepositoryRoot, "BrasaNia", "Data"), data);
             }
 
             return data;
