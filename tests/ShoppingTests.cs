@@ -16,9 +16,9 @@ namespace Tests
     /// <summary>The shopping list: adding from a panel's dialog, seeing it, saving and opening it.</summary>
     public class ShoppingTests
     {
-        private static void Call(Welcome welcome, string method, params object[] arguments)
+        private static object Call(Welcome welcome, string method, params object[] arguments)
         {
-            typeof(Welcome).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(welcome, arguments);
+            return typeof(Welcome).GetMethod(method, BindingFlags.Instance | BindingFlags.NonPublic).Invoke(welcome, arguments);
         }
 
         /// <summary>
@@ -89,6 +89,28 @@ namespace Tests
                 ShoppingList opened = new ShoppingListManager().GetShoppingList(file);
                 Assert.Equal(text(welcome.CurrentShoppingList), text(opened));
                 Assert.Equal("NT-UFH20-1.6", opened.Items[0].ArticleNo);
+            }
+        }
+
+        [Fact]
+        public void AListThatCannotBeWrittenStaysUnsavedAndIsNoRecentProject()
+        {
+            using (Welcome welcome = ShowWelcome())
+            {
+                Add(welcome, new AddToShoppingList("NT-UFH20-1.6"), "Villa");
+                // A folder in place of the file: writing it is refused as on a folder without write access.
+                welcome.CurrentShoppingList.Filename = Path.Combine(Environment.GetEnvironmentVariable("XDG_CONFIG_HOME"), TestDataFolder.DataFolderName);
+
+                // OK on the error message.
+                Timer ok = new Timer { Interval = 200 };
+                ok.Tick += (sender, e) => Application.OpenForms.Cast<Form>().Where(f => f.Modal).ToList().ForEach(f => f.Close());
+                ok.Start();
+                object saved = Call(welcome, "SaveShoppingList");
+                ok.Stop();
+
+                Assert.Equal(false, saved);
+                Assert.True(welcome.CurrentShoppingList.IsDirty);
+                Assert.Empty(new AppSettings().RecentProjectFiles);
             }
         }
 

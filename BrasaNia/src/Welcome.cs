@@ -218,8 +218,8 @@ namespace BrasaNia
         }
 
         /// <summary>
-        /// Returns true only when a file was chosen. This is what lets ConfirmShoppingList treat a
-        /// cancelled save dialog as a cancel.
+        /// Returns true only when a file was chosen and written. This is what lets
+        /// ConfirmShoppingList treat a cancelled save dialog or a failed save as a cancel.
         /// </summary>
         public bool ShowSaveDialog()
         {
@@ -239,13 +239,12 @@ namespace BrasaNia
             if (result == DialogResult.OK)
             {
                 this.CurrentShoppingList.Filename = saveFileDialog.FileName;
-                SaveShoppingList();
-                return true;
+                return SaveShoppingList();
             }
             return false;
         }
 
-        private void SaveShoppingList()
+        private bool SaveShoppingList()
         {
             ShoppingListManager slm = new ShoppingListManager();
             try
@@ -255,6 +254,7 @@ namespace BrasaNia
             catch (UnauthorizedAccessException ex)
             {
                 MessageBox.Show(ex.Message, "BELVOZA Hydronic Selection", MessageBoxButtons.OK, MessageBoxIcon.Hand);
+                return false;
             }
             this.CurrentShoppingList.IsDirty = false;
 
@@ -263,6 +263,7 @@ namespace BrasaNia
             // saves the settings at once.
             appSettings.UpdateRecentProjectFile(new AppSettingRecentProjectFile(this.CurrentShoppingList.Name, this.CurrentShoppingList.GetNumberOfArticles(), this.CurrentShoppingList.Filename, DateTime.Now));
             appSettings.Save();
+            return true;
         }
 
         private void languagePictureBox4_Click(object sender, EventArgs e)
@@ -341,8 +342,8 @@ namespace BrasaNia
         }
 
         /// <summary>
-        /// Returns false when the user cancels either the prompt or the save dialog, so callers
-        /// abandon their action. Choosing No discards the changes and returns true.
+        /// Returns false when the user cancels either the prompt or the save dialog, or the save
+        /// fails, so callers abandon their action. Choosing No discards the changes and returns true.
         /// </summary>
         public bool ConfirmShoppingList()
         {
