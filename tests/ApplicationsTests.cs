@@ -144,8 +144,10 @@ namespace Tests
                 Select(panel, "dgvValves", "NV-WL20-6");
                 Assert.Equal(ActuatorsForNVWL, Listed(panel, "dgvActuators"));
 
-                // The pump popup gives kPa also when the panel was in bar: 40 − 25 = 15 kPa, Kv 1.34.
+                // Switching the unit works Kv out again: 20 bar gives Kv 0.12. The pump popup gives
+                // kPa also when the panel was in bar: 40 − 25 = 15 kPa, Kv 1.34.
                 Choose(panel, "cbDpUnit", "bar");
+                Assert.Equal("0.12", Text(panel, "tbQualityValue"));
                 Find<Button>(panel, "btnDpCalculate").PerformClick();
                 Type(panel, "tbDpPump", "40", "tbDpSystem", "25");
                 Find<Button>(panel, "btnDpOK").PerformClick();
@@ -244,6 +246,10 @@ namespace Tests
                 // A click on the header of the pdf column opens nothing.
                 Click(panel, "dgvValves_CellMouseClick", "dgvValves", "Pdf", -1);
                 Assert.Empty(Application.OpenForms.OfType<OpenDocument>());
+
+                // Switching the unit works Kv out again: 10 bar gives Kv 0.27.
+                Choose(panel, "cbDpUnit", "bar");
+                Assert.Equal("0.27", Text(panel, "tbQualityValue"));
             }
         }
     }
